@@ -76,26 +76,26 @@ namespace Apple.Foundation {
         /// </summary>
         public NSArray() { }
         /// <summary>
-        /// The value returned by initWithCoder is discarded here, so this wrapper keeps whatever
-        /// handle the base constructor left in Raw.
+        /// Each constructor allocates a native array and sends it the matching init method; the
+        /// wrapper keeps the object that init returns.
         /// </summary>
-        public NSArray(NSCoder p0) : this() { this.initWithCoder(p0); }
+        public NSArray(NSCoder p0) : this(Alloc(typeof(NSArray)), true) { this.initWithCoder(p0); }
         /// <summary>
         /// p0 is a raw pointer to p1 consecutive object handles; the count must not exceed what
         /// that buffer holds, because nothing here checks it.
         /// </summary>
-        public NSArray(nint p0, uint p1) : this() { this.initWithObjects_count(p0, p1); }
-        public NSArray(NSArray p0) : this() { this.initWithArray(p0); }
+        public NSArray(nint p0, uint p1) : this(Alloc(typeof(NSArray)), true) { this.initWithObjects_count(p0, p1); }
+        public NSArray(NSArray p0) : this(Alloc(typeof(NSArray)), true) { this.initWithArray(p0); }
         /// <summary>
         /// A string argument selects the file-path initializer; an NSURL selects the URL one, so
         /// overload resolution alone decides how the source is read.
         /// </summary>
-        public NSArray(string p0) : this() { this.initWithContentsOfFile(p0); }
-        public NSArray(NSURL p0) : this() { this.initWithContentsOfURL(p0); }
+        public NSArray(string p0) : this(Alloc(typeof(NSArray)), true) { this.initWithContentsOfFile(p0); }
+        public NSArray(NSURL p0) : this(Alloc(typeof(NSArray)), true) { this.initWithContentsOfURL(p0); }
         /// <summary>
         /// p1 selects whether the elements are copied into the new array or shared with the source.
         /// </summary>
-        public NSArray(NSArray p0, bool p1) : this() { this.initWithArray_copyItems(p0, p1); }
+        public NSArray(NSArray p0, bool p1) : this(Alloc(typeof(NSArray)), true) { this.initWithArray_copyItems(p0, p1); }
         [System.Runtime.InteropServices.DllImport("FoundationGlue", EntryPoint = "IsNSArrayVerbose", CharSet = System.Runtime.InteropServices.CharSet.Ansi)]
         extern protected static bool IsNSArrayVerbose();
         [System.Runtime.InteropServices.DllImport("FoundationGlue", EntryPoint = "SetNSArrayVerbose", CharSet = System.Runtime.InteropServices.CharSet.Ansi)]
@@ -144,11 +144,11 @@ namespace Apple.Foundation {
         [System.Runtime.InteropServices.DllImport("FoundationGlue", EntryPoint = "NSArray_initWithCoder1", CharSet = System.Runtime.InteropServices.CharSet.Ansi)]
         protected internal static extern nint NSArray_initWithCoder1(nint THIS, nint p0);
         /// <summary>
-        /// Returns the converted init result rather than this, so callers that chain must use the
-        /// returned object.
+        /// The wrapper keeps the init result, which may be another object than the one allocated;
+        /// returns this, or null when init failed.
         /// </summary>
         public object initWithCoder(NSCoder p0) {
-            return NS2Net(NSArray_initWithCoder1(this.Raw, Net2NS(p0)));
+            return Init(NSArray_initWithCoder1(this.Raw, Net2NS(p0)));
         }
         public void setValue_forKey(object p0, string p1) {
             NSArray_setValue_forKey2(this.Raw, Net2NS(p0), Net2NS(p1));
@@ -288,11 +288,11 @@ namespace Apple.Foundation {
         [System.Runtime.InteropServices.DllImport("FoundationGlue", EntryPoint = "NSArray_initWithObjects_count2", CharSet = System.Runtime.InteropServices.CharSet.Ansi)]
         protected internal static extern nint NSArray_initWithObjects_count2(nint THIS, nint p0, uint p1);
         /// <summary>
-        /// p0 is a raw buffer of p1 handles, and as with the other init methods the result is
-        /// returned rather than stored in this wrapper.
+        /// p0 is a raw buffer of p1 handles; as with the other init methods the wrapper keeps the
+        /// result.
         /// </summary>
         public object initWithObjects_count(nint p0, uint p1) {
-            return NS2Net(NSArray_initWithObjects_count2(this.Raw, p0, p1));
+            return Init(NSArray_initWithObjects_count2(this.Raw, p0, p1));
         }
         [System.Runtime.InteropServices.DllImport("FoundationGlue", EntryPoint = "NSArray_valueForKey1", CharSet = System.Runtime.InteropServices.CharSet.Ansi)]
         protected internal static extern nint NSArray_valueForKey1(nint THIS, nint p0);
@@ -324,7 +324,7 @@ namespace Apple.Foundation {
         [System.Runtime.InteropServices.DllImport("FoundationGlue", EntryPoint = "NSArray_initWithArray1", CharSet = System.Runtime.InteropServices.CharSet.Ansi)]
         protected internal static extern nint NSArray_initWithArray1(nint THIS, nint p0);
         public object initWithArray(NSArray p0) {
-            return NS2Net(NSArray_initWithArray1(this.Raw, Net2NS(p0)));
+            return Init(NSArray_initWithArray1(this.Raw, Net2NS(p0)));
         }
         /// <summary>
         /// p1 requests an atomic write; the bool result is the only report of failure, nothing is
@@ -344,7 +344,7 @@ namespace Apple.Foundation {
         [System.Runtime.InteropServices.DllImport("FoundationGlue", EntryPoint = "NSArray_initWithContentsOfFile1", CharSet = System.Runtime.InteropServices.CharSet.Ansi)]
         protected internal static extern nint NSArray_initWithContentsOfFile1(nint THIS, nint p0);
         public object initWithContentsOfFile(string p0) {
-            return NS2Net(NSArray_initWithContentsOfFile1(this.Raw, Net2NS(p0)));
+            return Init(NSArray_initWithContentsOfFile1(this.Raw, Net2NS(p0)));
         }
         public uint indexOfObjectIdenticalTo_inRange(object p0, NSRange p1) {
             return NSArray_indexOfObjectIdenticalTo_inRange2(this.Raw, Net2NS(p0), p1);
@@ -367,7 +367,7 @@ namespace Apple.Foundation {
             return (string)NS2Net(NSArray_descriptionWithLocale_indent2(this.Raw, Net2NS(p0), p1));
         }
         public object initWithContentsOfURL(NSURL p0) {
-            return NS2Net(NSArray_initWithContentsOfURL1(this.Raw, Net2NS(p0)));
+            return Init(NSArray_initWithContentsOfURL1(this.Raw, Net2NS(p0)));
         }
         /// <summary>
         /// Must mirror an earlier addObserver call with the same observer, index set and key path.
@@ -411,7 +411,7 @@ namespace Apple.Foundation {
             return NSArray_writeToURL_atomically2(this.Raw, Net2NS(p0), p1);
         }
         public object initWithArray_copyItems(NSArray p0, bool p1) {
-            return NS2Net(NSArray_initWithArray_copyItems2(this.Raw, Net2NS(p0), p1));
+            return Init(NSArray_initWithArray_copyItems2(this.Raw, Net2NS(p0), p1));
         }
     }
 }

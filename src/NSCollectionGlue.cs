@@ -60,19 +60,18 @@ namespace Apple.Foundation {
 		protected internal NSSet ( nint raw , bool release ) : base ( raw , release ) { }
 		public NSSet ( ) : base () { } 
 		/// <summary>
-		/// Each public constructor first runs the parameterless base constructor, then calls the
-		/// matching init method. The object that init returns is discarded, so the wrapper keeps
-		/// whatever Raw the base constructor set up.
+		/// Each public constructor allocates a native set, then calls the matching init method. The
+		/// wrapper keeps the object that init returns.
 		/// </summary>
-		public NSSet ( NSCoder p0  ) : this ( ) { initWithCoder (  p0  ) ; }
+		public NSSet ( NSCoder p0  ) : this(Alloc(typeof(NSSet)), true) { initWithCoder (  p0  ) ; }
 		/// <summary>
 		/// p0 is a native pointer to a block of p1 object pointers. It is passed through without
 		/// conversion, so the caller must keep that memory valid for p1 entries.
 		/// </summary>
-		public NSSet ( nint p0 , uint p1  ) : this ( ) { initWithObjects_count (  p0 , p1  ) ; }
-		public NSSet ( NSArray p0  ) : this ( ) { initWithArray (  p0  ) ; }
-		public NSSet ( NSSet p0 , bool p1  ) : this ( ) { initWithSet_copyItems (  p0 , p1  ) ; }
-		public NSSet ( NSSet p0  ) : this ( ) { initWithSet (  p0  ) ; }
+		public NSSet ( nint p0 , uint p1  ) : this(Alloc(typeof(NSSet)), true) { initWithObjects_count (  p0 , p1  ) ; }
+		public NSSet ( NSArray p0  ) : this(Alloc(typeof(NSSet)), true) { initWithArray (  p0  ) ; }
+		public NSSet ( NSSet p0 , bool p1  ) : this(Alloc(typeof(NSSet)), true) { initWithSet_copyItems (  p0 , p1  ) ; }
+		public NSSet ( NSSet p0  ) : this(Alloc(typeof(NSSet)), true) { initWithSet (  p0  ) ; }
 		public bool containsObject ( object p0  ) { return NSSet_containsObject1 ( Raw , Net2NS ( p0 ) ); }
 		public bool isSubsetOfSet ( NSSet p0  ) { return NSSet_isSubsetOfSet1 ( Raw , Net2NS ( p0 ) ); }
 		/// <summary>
@@ -81,16 +80,16 @@ namespace Apple.Foundation {
 		/// </summary>
 		public void makeObjectsPerformSelector_withObject ( string p0 , object p1  ) { NSSet_makeObjectsPerformSelector_withObject2 ( Raw , NSString.NSSelector ( p0 ) , Net2NS ( p1 ) ); }
 		public static object SetWithArray ( NSArray p0  ) { return NS2Net ( NSSet__setWithArray1 ( NSSet_classPtr, Net2NS ( p0 ) ) ); }
-		public object initWithCoder ( NSCoder p0  ) { return NS2Net ( NSSet_initWithCoder1 ( Raw , Net2NS ( p0 ) ) ); }
+		public object initWithCoder ( NSCoder p0  ) { return Init(NSSet_initWithCoder1 ( Raw , Net2NS ( p0 ) ) ); }
 		public object member ( object p0  ) { return NS2Net ( NSSet_member1 ( Raw , Net2NS ( p0 ) ) ); }
-		public object initWithObjects_count ( nint p0 , uint p1  ) { return NS2Net ( NSSet_initWithObjects_count2 ( Raw , p0 , p1 ) ); }
+		public object initWithObjects_count ( nint p0 , uint p1  ) { return Init(NSSet_initWithObjects_count2 ( Raw , p0 , p1 ) ); }
 		public static object SetWithObject ( object p0  ) { return NS2Net ( NSSet__setWithObject1 ( NSSet_classPtr, Net2NS ( p0 ) ) ); }
-		public object initWithArray ( NSArray p0  ) { return NS2Net ( NSSet_initWithArray1 ( Raw , Net2NS ( p0 ) ) ); }
+		public object initWithArray ( NSArray p0  ) { return Init(NSSet_initWithArray1 ( Raw , Net2NS ( p0 ) ) ); }
 		public static object SetWithSet ( NSSet p0  ) { return NS2Net ( NSSet__setWithSet1 ( NSSet_classPtr, Net2NS ( p0 ) ) ); }
 		public void makeObjectsPerformSelector ( string p0  ) { NSSet_makeObjectsPerformSelector1 ( Raw , NSString.NSSelector ( p0 ) ); }
 		public bool isEqualToSet ( NSSet p0  ) { return NSSet_isEqualToSet1 ( Raw , Net2NS ( p0 ) ); }
 		public bool intersectsSet ( NSSet p0  ) { return NSSet_intersectsSet1 ( Raw , Net2NS ( p0 ) ); }
-		public object initWithSet_copyItems ( NSSet p0 , bool p1  ) { return NS2Net ( NSSet_initWithSet_copyItems2 ( Raw , Net2NS ( p0 ) , p1 ) ); }
+		public object initWithSet_copyItems ( NSSet p0 , bool p1  ) { return Init(NSSet_initWithSet_copyItems2 ( Raw , Net2NS ( p0 ) , p1 ) ); }
 		/// <summary>
 		/// The cast throws InvalidCastException if NS2Net returns something other than a string. A
 		/// null result passes through as null.
@@ -101,7 +100,7 @@ namespace Apple.Foundation {
 		/// uses the class pointer instead of Raw.
 		/// </summary>
 		public static object SetWithObjects_count ( nint p0 , uint p1  ) { return NS2Net ( NSSet__setWithObjects_count2 ( NSSet_classPtr, p0 , p1 ) ); }
-		public object initWithSet ( NSSet p0  ) { return NS2Net ( NSSet_initWithSet1 ( Raw , Net2NS ( p0 ) ) ); }
+		public object initWithSet ( NSSet p0  ) { return Init(NSSet_initWithSet1 ( Raw , Net2NS ( p0 ) ) ); }
 		/// <summary>
 		/// Any element may come back, so callers must not rely on which one is returned.
 		/// </summary>
@@ -157,15 +156,15 @@ namespace Apple.Foundation {
 		/// <summary>
 		/// p0 is only a capacity hint passed to initWithCapacity. It does not add any elements.
 		/// </summary>
-		public NSMutableSet ( uint p0  ) : this ( ) { initWithCapacity (  p0  ) ; }
-		public NSMutableSet ( NSCoder p0  ) : this ( ) { initWithCoder (  p0  ) ; }
-		public NSMutableSet ( nint p0 , uint p1  ) : this ( ) { initWithObjects_count (  p0 , p1  ) ; }
-		public NSMutableSet ( NSArray p0  ) : this ( ) { initWithArray (  p0  ) ; }
-		public NSMutableSet ( NSSet p0 , bool p1  ) : this ( ) { initWithSet_copyItems (  p0 , p1  ) ; }
-		public NSMutableSet ( NSSet p0  ) : this ( ) { initWithSet (  p0  ) ; }
+		public NSMutableSet ( uint p0  ) : this(Alloc(typeof(NSMutableSet)), true) { initWithCapacity (  p0  ) ; }
+		public NSMutableSet ( NSCoder p0  ) : this(Alloc(typeof(NSMutableSet)), true) { initWithCoder (  p0  ) ; }
+		public NSMutableSet ( nint p0 , uint p1  ) : this(Alloc(typeof(NSMutableSet)), true) { initWithObjects_count (  p0 , p1  ) ; }
+		public NSMutableSet ( NSArray p0  ) : this(Alloc(typeof(NSMutableSet)), true) { initWithArray (  p0  ) ; }
+		public NSMutableSet ( NSSet p0 , bool p1  ) : this(Alloc(typeof(NSMutableSet)), true) { initWithSet_copyItems (  p0 , p1  ) ; }
+		public NSMutableSet ( NSSet p0  ) : this(Alloc(typeof(NSMutableSet)), true) { initWithSet (  p0  ) ; }
 		public static object SetWithCapacity ( uint p0  ) { return NS2Net ( NSMutableSet__setWithCapacity1 ( NSMutableSet_classPtr, p0 ) ); }
 		public void addObject ( object p0  ) { NSMutableSet_addObject1 ( Raw , Net2NS ( p0 ) ); }
-		public object initWithCapacity ( uint p0  ) { return NS2Net ( NSMutableSet_initWithCapacity1 ( Raw , p0 ) ); }
+		public object initWithCapacity ( uint p0  ) { return Init(NSMutableSet_initWithCapacity1 ( Raw , p0 ) ); }
 		public void removeAllObjects ( ) { NSMutableSet_removeAllObjects0 ( Raw ); }
 		public void addObjectsFromArray ( NSArray p0  ) { NSMutableSet_addObjectsFromArray1 ( Raw , Net2NS ( p0 ) ); }
 		public void removeObject ( object p0  ) { NSMutableSet_removeObject1 ( Raw , Net2NS ( p0 ) ); }
@@ -210,24 +209,24 @@ namespace Apple.Foundation {
 		public static bool _Verbose { get { return IsNSCountedSetVerbose(); } set { SetNSCountedSetVerbose(value); } }
 		protected internal NSCountedSet ( nint raw , bool release ) : base ( raw , release ) { }
 		public NSCountedSet ( ) : base () { } 
-		public NSCountedSet ( uint p0  ) : this ( ) { initWithCapacity (  p0  ) ; }
-		public NSCountedSet ( NSSet p0  ) : this ( ) { initWithSet (  p0  ) ; }
-		public NSCountedSet ( NSArray p0  ) : this ( ) { initWithArray (  p0  ) ; }
-		public NSCountedSet ( NSCoder p0  ) : this ( ) { initWithCoder (  p0  ) ; }
+		public NSCountedSet ( uint p0  ) : this(Alloc(typeof(NSCountedSet)), true) { initWithCapacity (  p0  ) ; }
+		public NSCountedSet ( NSSet p0  ) : this(Alloc(typeof(NSCountedSet)), true) { initWithSet (  p0  ) ; }
+		public NSCountedSet ( NSArray p0  ) : this(Alloc(typeof(NSCountedSet)), true) { initWithArray (  p0  ) ; }
+		public NSCountedSet ( NSCoder p0  ) : this(Alloc(typeof(NSCountedSet)), true) { initWithCoder (  p0  ) ; }
 		/// <summary>
 		/// p0 points to p1 native object pointers. This constructor reaches initWithObjects_count
 		/// inherited from NSSet, because this class declares no version of its own.
 		/// </summary>
-		public NSCountedSet ( nint p0 , uint p1  ) : this ( ) { initWithObjects_count (  p0 , p1  ) ; }
+		public NSCountedSet ( nint p0 , uint p1  ) : this(Alloc(typeof(NSCountedSet)), true) { initWithObjects_count (  p0 , p1  ) ; }
 		/// <summary>
 		/// No counted-set binding exists for this initializer, so the NSSet export is used.
 		/// </summary>
-		public NSCountedSet ( NSSet p0 , bool p1  ) : this ( ) { initWithSet_copyItems (  p0 , p1  ) ; }
+		public NSCountedSet ( NSSet p0 , bool p1  ) : this(Alloc(typeof(NSCountedSet)), true) { initWithSet_copyItems (  p0 , p1  ) ; }
 		public void addObject ( object p0  ) { NSCountedSet_addObject1 ( Raw , Net2NS ( p0 ) ); }
 		public void removeObject ( object p0  ) { NSCountedSet_removeObject1 ( Raw , Net2NS ( p0 ) ); }
-		public object initWithCapacity ( uint p0  ) { return NS2Net ( NSCountedSet_initWithCapacity1 ( Raw , p0 ) ); }
-		public object initWithSet ( NSSet p0  ) { return NS2Net ( NSCountedSet_initWithSet1 ( Raw , Net2NS ( p0 ) ) ); }
-		public object initWithArray ( NSArray p0  ) { return NS2Net ( NSCountedSet_initWithArray1 ( Raw , Net2NS ( p0 ) ) ); }
+		public object initWithCapacity ( uint p0  ) { return Init(NSCountedSet_initWithCapacity1 ( Raw , p0 ) ); }
+		public object initWithSet ( NSSet p0  ) { return Init(NSCountedSet_initWithSet1 ( Raw , Net2NS ( p0 ) ) ); }
+		public object initWithArray ( NSArray p0  ) { return Init(NSCountedSet_initWithArray1 ( Raw , Net2NS ( p0 ) ) ); }
 		/// <summary>
 		/// Returns how many times the converted object is recorded in this set, using the
 		/// counted-set export rather than any NSSet membership call.

@@ -1,0 +1,82 @@
+using System;
+using System.IO;
+using System.Runtime.InteropServices;
+using Apple.Foundation;
+using Xunit;
+
+namespace Apple.Foundation.Tests {
+    public class ArrayTests : FoundationTest {
+        [Fact]
+        public void ImmutableArrayIsBuiltAndQueried() {
+            var bac = new NSArray(Array("b", "a", "c"));
+            Assert.Equal(3u, bac.count);
+            Assert.Equal("a", bac.objectAtIndex(1));
+            Assert.Equal("c", bac.lastObject);
+            Assert.True(bac.containsObject("b"));
+            Assert.Equal(2u, bac.indexOfObject("c"));
+            Assert.Equal(4294967295u, bac.indexOfObject("z"));
+            Assert.Equal(4294967295u, bac.indexOfObject_inRange("b", new NSRange(1, 2)));
+            object a = bac.objectAtIndex(1);
+            Assert.Equal(4294967295u, bac.indexOfObjectIdenticalTo(new NSNumber()));
+            Assert.True(((NSArray)bac.subarrayWithRange(new NSRange(1, 2))).isEqualToArray(Array("a", "c")));
+            Assert.Equal("c", bac.firstObjectCommonWithArray(Array("x", "c")));
+            Assert.Null(bac.firstObjectCommonWithArray(Array("x")));
+            Assert.Equal("(b, a, c)", bac.description.Replace("\n", "").Replace(" ", "").Replace(",", ", "));
+
+            nint[] handles = new nint[3];
+            GCHandle pin = GCHandle.Alloc(handles, GCHandleType.Pinned);
+            bac.getObjects(pin.AddrOfPinnedObject());
+            var copy = new NSArray(pin.AddrOfPinnedObject(), 3);
+            pin.Free();
+            Assert.True(copy.isEqualToArray(bac));
+            Assert.Equal(bac.indexOfObjectIdenticalTo(bac.objectAtIndex(0)), copy.indexOfObjectIdenticalTo(copy.objectAtIndex(0)));
+
+            Assert.Equal("c", bac.reverseObjectEnumerator.nextObject);
+            NSEnumerator e = bac.objectEnumerator;
+            Assert.Equal("b", e.nextObject);
+            Assert.Equal("a", e.nextObject);
+            Assert.Equal("c", e.nextObject);
+            Assert.Null(e.nextObject);
+            Assert.Equal(0u, ((NSArray)NSArray.Array).count);
+            Assert.Equal(1u, ((NSArray)NSArray.ArrayWithObject("x")).count);
+            Assert.True(((NSArray)NSArray.ArrayWithArray(bac)).isEqualToArray(new NSArray(bac, true)));
+        }
+
+        [Fact]
+        public void ArraysAreDerivedAndActOnEachElement() {
+            var bac = new NSArray(Array("b", "a", "c"));
+            Assert.True(bac.sortedArrayUsingSelector("compare:").isEqualToArray(Array("a", "b", "c")));
+            Assert.Equal("b-a-c", bac.componentsJoinedByString("-"));
+            NSArray paths = Array("x.txt", "y.cs", "z.txt").pathsMatchingExtensions(Array("txt"));
+            Assert.Equal("x.txt,z.txt", paths.componentsJoinedByString(","));
+            Assert.Equal(4u, bac.arrayByAddingObject("d").count);
+            Assert.Equal(5u, bac.arrayByAddingObjectsFromArray(Array("d", "e")).count);
+
+            var lengths = (NSArray)Array("ab", "abc").valueForKey("length");
+            Assert.Equal(2, ((NSNumber)lengths.objectAtIndex(0)).intValue);
+            Assert.Equal(3, ((NSNumber)lengths.objectAtIndex(1)).intValue);
+
+            var requests = Array(new NSMutableURLRequest(), new NSMutableURLRequest());
+            requests.setValue_forKey("PUT", "HTTPMethod");
+            Assert.Equal("PUT", ((NSArray)requests.valueForKey("HTTPMethod")).objectAtIndex(1));
+
+            var sets = Array(new NSMutableSet(), new NSMutableSet());
+            sets.makeObjectsPerformSelector_withObject("addObject:", "x");
+            Assert.Equal(1u, ((NSMutableSet)sets.objectAtIndex(1)).count);
+            sets.makeObjectsPerformSelector("removeAllObjects");
+            Assert.Equal(0u, ((NSMutableSet)sets.objectAtIndex(0)).count);
+        }
+
+        [Fact]
+        public void ArrayIsPersistedAndReadBack() {
+            string path = Path.Combine(Path.GetTempPath(), "apft-array-" + Guid.NewGuid() + ".plist");
+            var bac = new NSArray(Array("b", "a", "c"));
+            Assert.True(bac.writeToFile_atomically(path, true));
+            Assert.True(((NSArray)NSArray.ArrayWithContentsOfFile(path)).isEqualToArray(bac));
+            Assert.True(new NSArray(path).isEqualToArray(bac));
+            File.Delete(path);
+            Assert.Null(NSArray.ArrayWithContentsOfFile(path));
+            Assert.Equal(0, new NSArray(path).Raw);
+        }
+    }
+}
