@@ -80,3 +80,63 @@ namespace Apple.Foundation.Tests {
         }
     }
 }
+
+namespace Apple.Foundation.Tests {
+    public class SetTests : FoundationTest {
+        [Fact]
+        public void SetsAreBuiltQueriedMutatedAndCounted() {
+            var abc = new NSSet(Array("a", "b", "c"));
+            Assert.Equal(3u, abc.count);
+            Assert.True(abc.containsObject("b"));
+            Assert.Equal("b", abc.member("b"));
+            Assert.Null(abc.member("z"));
+            Assert.True(abc.containsObject(abc.anyObject));
+            Assert.Equal(3u, abc.allObjects.count);
+            var ab = (NSSet)NSSet.SetWithArray(Array("a", "b"));
+            Assert.True(ab.isSubsetOfSet(abc));
+            Assert.False(abc.isSubsetOfSet(ab));
+            Assert.True(ab.intersectsSet(abc));
+            Assert.False(ab.intersectsSet((NSSet)NSSet.SetWithObject("z")));
+            Assert.True(new NSSet(abc).isEqualToSet(abc));
+            Assert.Equal(0u, ((NSSet)NSSet.Set).count);
+
+            var m = new NSMutableSet();
+            m.addObject("x");
+            m.addObjectsFromArray(Array("y", "z"));
+            m.removeObject("y");
+            Assert.True(m.isEqualToSet((NSSet)NSSet.SetWithArray(Array("x", "z"))));
+            m.unionSet(ab);
+            Assert.Equal(4u, m.count);
+            m.intersectSet(abc);
+            Assert.True(m.isEqualToSet(ab));
+            m.minusSet((NSSet)NSSet.SetWithObject("a"));
+            Assert.True(m.isEqualToSet((NSSet)NSSet.SetWithObject("b")));
+            m.set = abc;
+            Assert.True(m.isEqualToSet(abc));
+            m.removeAllObjects();
+            Assert.Equal(0u, m.count);
+
+            var counted = new NSCountedSet(Array("a", "b", "a"));
+            counted.addObject("a");
+            counted.removeObject("b");
+            Assert.Equal(3u, counted.countForObject("a"));
+            Assert.Equal(0u, counted.countForObject("b"));
+            Assert.Equal(1u, counted.count);
+        }
+
+        [Fact]
+        public void VerboseSwitchTracesOnlyItsOwnClass() {
+            var m = new NSMutableSet(Array("a"));
+            string trace = StandardError.Capture(() => {
+                NSMutableSet._Verbose = true;
+                Assert.True(NSMutableSet._Verbose);
+                Assert.False(NSSet._Verbose);
+                m.addObject("b");
+                Assert.Equal(2u, m.count);
+                NSMutableSet._Verbose = false;
+                m.addObject("c");
+            });
+            Assert.Equal("NSMutableSet_addObject1\n", trace);
+        }
+    }
+}
