@@ -1,6 +1,8 @@
 #import "Glue.h"
 
-/* The native side of a managed object: answers and forwards through the binding's callbacks. */
+/* The native side of a managed object: a proxy whose class, made once per managed type, holds
+ * NSObject's behaviour except the selectors the managed type answers; those arrive at
+ * forwardInvocation: and go to the managed method through the binding's callbacks. */
 extern int NSObject_verbose;
 typedef int (*RespondsCallback)(void *handle, const char *sel);
 typedef const char *(*TypesCallback)(void *handle, const char *sel);
@@ -9,13 +11,13 @@ static RespondsCallback responds;
 static TypesCallback types;
 static InvokeCallback invoke;
 
-@interface GlueForwarder : NSObject { @public void *handle; } @end
+@interface GlueForwarder : NSProxy { @public void *handle; } @end
 @implementation GlueForwarder
-- (BOOL) respondsToSelector: (SEL)s { return responds(handle, sel_getName(s)) || [super respondsToSelector: s]; }
+- (BOOL) respondsToSelector: (SEL)s { return responds(handle, sel_getName(s)) || class_respondsToSelector(object_getClass(self), s); }
 - (NSMethodSignature *) methodSignatureForSelector: (SEL)s
 {
-  const char *t = responds(handle, sel_getName(s)) ? types(handle, sel_getName(s)) : 0;
-  return t ? [NSMethodSignature signatureWithObjCTypes: t] : [super methodSignatureForSelector: s];
+  if (responds(handle, sel_getName(s))) return [NSMethodSignature signatureWithObjCTypes: types(handle, sel_getName(s))];
+  return [NSObject instanceMethodSignatureForSelector: s];
 }
 - (void) forwardInvocation: (NSInvocation *)i
 {
@@ -24,7 +26,29 @@ static InvokeCallback invoke;
 }
 @end
 
+/* The forwarder class of a managed type: NSObject's methods but those named in p1 (space-separated). */
+static Class ForwarderClass(const char *p0, const char *p1)
+{
+  char name[256];
+  snprintf(name, sizeof name, "GlueForwarder_%s", p0);
+  Class c = objc_lookUpClass(name);
+  if (c) return c;
+  c = objc_allocateClassPair([GlueForwarder class], name, 0);
+  unsigned n, i;
+  Method *ms = class_copyMethodList([NSObject class], &n);
+  for (i = 0; i < n; i++) {
+    SEL s = method_getName(ms[i]);
+    const char *sn = sel_getName(s), *at = strstr(p1, sn);
+    int managed = at && (at == p1 || at[-1] == ' ') && (at[strlen(sn)] == ' ' || at[strlen(sn)] == 0);
+    if (!managed && !class_getInstanceMethod([GlueForwarder class], s))
+      class_addMethod(c, s, method_getImplementation(ms[i]), method_getTypeEncoding(ms[i]));
+  }
+  free(ms);
+  objc_registerClassPair(c);
+  return c;
+}
+
 void NSObject__setForwarding3(RespondsCallback p0, TypesCallback p1, InvokeCallback p2) { TRACE(NSObject); responds = p0; types = p1; invoke = p2; }
-id NSObject__forwarderWithHandle1(void *p0) { TRACE(NSObject); GlueForwarder *f = [GlueForwarder new]; f->handle = p0; return f; }
+id NSObject__forwarderWithHandle_type_selectors3(void *p0, const char *p1, const char *p2) { TRACE(NSObject); GlueForwarder *f = [ForwarderClass(p1, p2) alloc]; f->handle = p0; return f; }
 void NSObject_getArgument_atIndex2(NSInvocation *THIS, void *p0, int p1) { TRACE(NSObject); [THIS getArgument: p0 atIndex: p1]; }
 void NSObject_setReturnValue1(NSInvocation *THIS, void *p0) { TRACE(NSObject); [THIS setReturnValue: p0]; }

@@ -54,13 +54,13 @@ namespace Apple.Foundation
         public NSNetService()
         {
         }
-        public NSNetService(string p0, string p1, string p2, Int32 p3) : this()
+        public NSNetService(string p0, string p1, string p2, Int32 p3) : this(Alloc(typeof(NSNetService)), true)
         {
             // Constructor with a port, meant for publishing; the three-argument form below leaves
             // the port out.
             this.initWithDomain_type_name_port( p0, p1, p2, p3);
         }
-        public NSNetService(string p0, string p1, string p2) : this()
+        public NSNetService(string p0, string p1, string p2) : this(Alloc(typeof(NSNetService)), true)
         {
             // Three-argument form with domain, type and name but no port.
             this.initWithDomain_type_name( p0, p1, p2);
@@ -77,7 +77,7 @@ namespace Apple.Foundation
         }
         public Object initWithDomain_type_name_port(string p0, string p1, string p2, Int32 p3)
         {
-            return NSObject.NS2Net(NSNetService_initWithDomain_type_name_port4(Raw, NSObject.Net2NS(p0), NSObject.Net2NS(p1), NSObject.Net2NS(p2), p3));
+            return Init(NSNetService_initWithDomain_type_name_port4(Raw, NSObject.Net2NS(p0), NSObject.Net2NS(p1), NSObject.Net2NS(p2), p3));
         }
         /// <summary>
         /// Reverses scheduleInRunLoop_forMode; call it with the same run loop and mode string that
@@ -95,7 +95,7 @@ namespace Apple.Foundation
         }
         public Object initWithDomain_type_name(string p0, string p1, string p2)
         {
-            return NSObject.NS2Net(NSNetService_initWithDomain_type_name3(Raw, NSObject.Net2NS(p0), NSObject.Net2NS(p1), NSObject.Net2NS(p2)));
+            return Init(NSNetService_initWithDomain_type_name3(Raw, NSObject.Net2NS(p0), NSObject.Net2NS(p1), NSObject.Net2NS(p2)));
         }
         public void scheduleInRunLoop_forMode(NSRunLoop p0, string p1)
         {

@@ -15,7 +15,7 @@ namespace Apple.Foundation {
         delegate void InvokeCallback(nint handle, nint sel, nint invocation);
 
         [DllImport("FoundationGlue")] static extern void NSObject__setForwarding3(RespondsCallback p0, TypesCallback p1, InvokeCallback p2);
-        [DllImport("FoundationGlue")] static extern nint NSObject__forwarderWithHandle1(nint p0);
+        [DllImport("FoundationGlue", CharSet = CharSet.Ansi)] static extern nint NSObject__forwarderWithHandle_type_selectors3(nint p0, string p1, string p2);
         [DllImport("FoundationGlue")] static extern void NSObject_getArgument_atIndex2(nint THIS, byte[] p0, int p1);
         [DllImport("FoundationGlue")] static extern void NSObject_setReturnValue1(nint THIS, byte[] p0);
 
@@ -33,7 +33,12 @@ namespace Apple.Foundation {
                     return found;
                 if (forwarders.Count == 0)
                     NSObject__setForwarding3(responds, types, invoke);
-                nint f = NSObject__forwarderWithHandle1(GCHandle.ToIntPtr(GCHandle.Alloc(p0)));
+                Type type = p0.GetType();
+                var selectors = new List<string>();
+                foreach (MethodInfo m in type.GetMethods(BindingFlags.Public | BindingFlags.Instance))
+                    selectors.Add(m.Name.Replace('_', ':') + (m.GetParameters().Length > 0 ? ":" : ""));
+                nint f = NSObject__forwarderWithHandle_type_selectors3(GCHandle.ToIntPtr(GCHandle.Alloc(p0)),
+                    type.FullName.Replace('.', '_').Replace('+', '_'), string.Join(" ", selectors));
                 forwarders[p0] = f;
                 forwarded[f] = p0;
                 return f;
