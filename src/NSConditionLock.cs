@@ -33,10 +33,10 @@ namespace Apple.Foundation {
 		protected internal NSConditionLock(IntPtr raw, bool release) : base(raw, release) {}
 		public NSConditionLock() {}
 		/// <summary>
-		/// Creates the base object first, then sets the starting condition; the initialiser's
-		/// returned object is discarded.
+		/// Allocates a native condition lock and initialises it with the starting condition; the
+		/// wrapper keeps the object the initialiser returns.
 		/// </summary>
-		public NSConditionLock(Int32 p0) : this() {
+		public NSConditionLock(Int32 p0) : this(Alloc(typeof(NSConditionLock)), true) {
 			NSConditionLock a = this; 
 			a.initWithCondition(p0);
 		}
@@ -70,7 +70,7 @@ namespace Apple.Foundation {
 			}
 		public object initWithCondition(Int32 p0) {
 			NSConditionLock a = this;
-			return NSObject.NS2Net(NSConditionLock_initWithCondition1(a.Raw, p0));
+			return Init(NSConditionLock_initWithCondition1(a.Raw, p0));
 			}
 		protected internal static IntPtr NSConditionLock_classPtr { get { if (_NSConditionLock_classPtr == IntPtr.Zero) { _NSConditionLock_classPtr = Class.Get("NSConditionLock"); } return _NSConditionLock_classPtr; }}
 		public static bool _Verbose { set {  SetNSConditionLockVerbose(value); } get { return IsNSConditionLockVerbose(); }}

@@ -123,20 +123,20 @@ namespace Apple.Foundation {
 		}
 
 		/// <summary>
-		/// Runs the parameterless constructor first, then sends the init message to the wrapped
-		/// object with the descriptor.
+		/// Allocates a native file handle and sends it the init message with the descriptor; the
+		/// wrapper keeps the object that init returns.
 		/// </summary>
-		public NSFileHandle (int p0) : this ()
+		public NSFileHandle (int p0) : this (Alloc (typeof (NSFileHandle)), true)
 		{
 			NSFileHandle __this__ = this;
 			__this__.initWithFileDescriptor (p0);
 		}
 
 		/// <summary>
-		/// Runs the parameterless constructor first, then sends the init message to the wrapped
-		/// object with the native handle.
+		/// Allocates a native file handle and sends it the init message with the native handle;
+		/// the wrapper keeps the object that init returns.
 		/// </summary>
-		public NSFileHandle (IntPtr p0) : this ()
+		public NSFileHandle (IntPtr p0) : this (Alloc (typeof (NSFileHandle)), true)
 		{
 			NSFileHandle __this__ = this;
 			__this__.initWithNativeHandle (p0);
@@ -146,7 +146,7 @@ namespace Apple.Foundation {
 		/// Same as the descriptor constructor; p1 chooses whether the descriptor is closed when the
 		/// handle is deallocated.
 		/// </summary>
-		public NSFileHandle (int p0, bool p1) : this ()
+		public NSFileHandle (int p0, bool p1) : this (Alloc (typeof (NSFileHandle)), true)
 		{
 			NSFileHandle __this__ = this;
 			__this__.initWithFileDescriptor_closeOnDealloc (p0, p1);
@@ -194,7 +194,7 @@ namespace Apple.Foundation {
 		public object initWithFileDescriptor (int p0)
 		{
 			NSFileHandle __this__ = this;
-			return NSObject.NS2Net (NSFileHandle_initWithFileDescriptor1 (__this__.Raw, p0));
+			return Init (NSFileHandle_initWithFileDescriptor1 (__this__.Raw, p0));
 		}
 
 		/// <summary>
@@ -227,7 +227,7 @@ namespace Apple.Foundation {
 		public object initWithNativeHandle (IntPtr p0)
 		{
 			NSFileHandle __this__ = this;
-			return NSObject.NS2Net (NSFileHandle_initWithNativeHandle1 (__this__.Raw, p0));
+			return Init (NSFileHandle_initWithNativeHandle1 (__this__.Raw, p0));
 		}
 
 		/// <summary>
@@ -265,7 +265,7 @@ namespace Apple.Foundation {
 		public object initWithFileDescriptor_closeOnDealloc (int p0, bool p1)
 		{
 			NSFileHandle __this__ = this;
-			return NSObject.NS2Net (NSFileHandle_initWithFileDescriptor_closeOnDealloc2 (__this__.Raw, p0, p1));
+			return Init (NSFileHandle_initWithFileDescriptor_closeOnDealloc2 (__this__.Raw, p0, p1));
 		}
 
 		public void acceptConnectionInBackgroundAndNotify ()
@@ -300,7 +300,7 @@ namespace Apple.Foundation {
 		public object initWithNativeHandle_closeOnDealloc (IntPtr p0, bool p1)
 		{
 			NSFileHandle __this__ = this;
-			return NSObject.NS2Net (NSFileHandle_initWithNativeHandle_closeOnDealloc2 (__this__.Raw, p0, p1));
+			return Init (NSFileHandle_initWithNativeHandle_closeOnDealloc2 (__this__.Raw, p0, p1));
 		}
 
 		/// <summary>
