@@ -17,17 +17,16 @@ namespace Apple.Foundation {
         protected internal NSGetCommand(IntPtr raw, bool release) : base(raw, release) {}
         public NSGetCommand():base () {}
         /// <summary>
-        /// Chains to the default constructor first, then runs initWithCoder on that object; the
-        /// return value of the init call is discarded.
+        /// Allocates the native command, then runs initWithCoder on that object; the wrapper keeps
+        /// the return value of the init call.
         /// </summary>
-        public NSGetCommand(Apple.Foundation.NSCoder p0):this () {
+        public NSGetCommand(Apple.Foundation.NSCoder p0):this(Alloc(typeof(NSGetCommand)), true) {
             initWithCoder(p0);
         }
         /// <summary>
-        /// As with the coder overload, the native init result is ignored, so this wrapper keeps the
-        /// object created by the default constructor.
+        /// As with the coder overload, this wrapper keeps the object the native init returns.
         /// </summary>
-        public NSGetCommand(Apple.Foundation.NSScriptCommandDescription p0):this () {
+        public NSGetCommand(Apple.Foundation.NSScriptCommandDescription p0):this(Alloc(typeof(NSGetCommand)), true) {
             var obj = this;
             obj.initWithCommandDescription(p0);
         }

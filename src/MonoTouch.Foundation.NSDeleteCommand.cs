@@ -29,17 +29,17 @@ public class NSDeleteCommand : NSScriptCommand {
 	{
 	}
 	
-	public NSDeleteCommand (Apple.Foundation.NSCoder p0) : this ()
+	public NSDeleteCommand (Apple.Foundation.NSCoder p0) : this(Alloc(typeof(NSDeleteCommand)), true)
 	{
 		this.initWithCoder(p0);
 
 	}
 	
 	/// <summary>
-	/// Builds the command from a command description through the base class init message; the init
-	/// result is discarded.
+	/// Builds the command from a command description through the base class init message; the
+	/// wrapper keeps the init result.
 	/// </summary>
-	public NSDeleteCommand (Apple.Foundation.NSScriptCommandDescription p0) : this ()
+	public NSDeleteCommand (Apple.Foundation.NSScriptCommandDescription p0) : this(Alloc(typeof(NSDeleteCommand)), true)
 	{
 		this.initWithCommandDescription (p0);
 

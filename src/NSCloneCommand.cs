@@ -18,10 +18,10 @@ namespace Apple.Foundation {
 		/// Relies on the inherited initWithCoder, which uses the NSScriptCommand glue entry on this
 		/// object's Raw.
 		/// </summary>
-		public NSCloneCommand(NSCoder p0) : this() {
+		public NSCloneCommand(NSCoder p0) : this(Alloc(typeof(NSCloneCommand)), true) {
 			initWithCoder(p0);
 		}
-		public NSCloneCommand(NSScriptCommandDescription p0) : this() {
+		public NSCloneCommand(NSScriptCommandDescription p0) : this(Alloc(typeof(NSCloneCommand)), true) {
 			NSCloneCommand a = this; 
 			a.initWithCommandDescription(p0);
 		}

@@ -16,13 +16,14 @@ namespace Apple.Foundation {
 		[DllImport("FoundationGlue", CharSet = CharSet.Ansi)] protected internal static extern NSSaveOptions NSCloseCommand_saveOptions0(IntPtr THIS);
 		protected internal NSCloseCommand(IntPtr raw, bool release) : base(raw, release) {}
 		public NSCloseCommand() {}
-		public NSCloseCommand(NSCoder p0) : this() {
+		public NSCloseCommand(NSCoder p0) : this(Alloc(typeof(NSCloseCommand)), true) {
 			initWithCoder(p0);
 		}
 		/// <summary>
-		/// Initialises through the inherited NSScriptCommand glue after the base object is created.
+		/// Initialises through the inherited NSScriptCommand glue after the native object is
+		/// allocated.
 		/// </summary>
-		public NSCloseCommand(NSScriptCommandDescription p0) : this() {
+		public NSCloseCommand(NSScriptCommandDescription p0) : this(Alloc(typeof(NSCloseCommand)), true) {
 			NSCloseCommand a = this; 
 			a.initWithCommandDescription(p0);
 		}

@@ -269,8 +269,8 @@ namespace Apple.Foundation {
 		/// initWithCoder and initWithCommandDescription are not declared in this class, so these
 		/// constructors depend on the base class providing them.
 		/// </summary>
-		public NSCreateCommand ( NSCoder p0  ) : this ( ) { initWithCoder (  p0  ) ; }
-		public NSCreateCommand ( NSScriptCommandDescription p0  ) : this ( ) { initWithCommandDescription (  p0  ) ; }
+		public NSCreateCommand ( NSCoder p0  ) : this(Alloc(typeof(NSCreateCommand)), true) { initWithCoder (  p0  ) ; }
+		public NSCreateCommand ( NSScriptCommandDescription p0  ) : this(Alloc(typeof(NSCreateCommand)), true) { initWithCommandDescription (  p0  ) ; }
 		/// <summary>
 		/// Each read calls the native export and converts the result again. The cast throws
 		/// InvalidCastException if NS2Net returns a non-dictionary.

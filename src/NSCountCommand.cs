@@ -23,16 +23,16 @@ public  partial class NSCountCommand  : NSScriptCommand {
 	{
 	}
 
-	public NSCountCommand( Apple.Foundation.NSCoder p0) : this()
+	public NSCountCommand( Apple.Foundation.NSCoder p0) : this(Alloc(typeof(NSCountCommand)), true)
 	{
 		initWithCoder(p0);
 	}
 
 	/// <summary>
-	/// Runs the parameterless constructor, then initialises from the command description; the init
-	/// result is discarded.
+	/// Allocates the native command, then initialises it from the command description; the wrapper
+	/// keeps the init result.
 	/// </summary>
-	public NSCountCommand( Apple.Foundation.NSScriptCommandDescription p0) : this()
+	public NSCountCommand( Apple.Foundation.NSScriptCommandDescription p0) : this(Alloc(typeof(NSCountCommand)), true)
 	{
 		NSCountCommand __this__ = this;
 

@@ -4,8 +4,8 @@ using System.Runtime.InteropServices;
 namespace Apple.Foundation
 {
     /// <summary>
-    /// Combines other scripting tests; each constructor builds the base object and then calls one
-    /// native initializer.
+    /// Combines other scripting tests; each constructor allocates the native object and then calls
+    /// one native initializer.
     /// </summary>
     public class NSLogicalTest : NSScriptWhoseTest
     {
@@ -56,33 +56,33 @@ namespace Apple.Foundation
         /// An array argument always means an AND of the tests; an OR test needs the default
         /// constructor and then initOrTestWithTests, since both would take the same parameter type.
         /// </summary>
-        public NSLogicalTest(NSArray p0) : this() {
+        public NSLogicalTest(NSArray p0) : this(Alloc(typeof(NSLogicalTest)), true) {
             this.initAndTestWithTests(p0);
         }
         /// <summary>
         /// A single test argument means a NOT of that test.
         /// </summary>
-        public NSLogicalTest(NSScriptWhoseTest p0) : this() {
+        public NSLogicalTest(NSScriptWhoseTest p0) : this(Alloc(typeof(NSLogicalTest)), true) {
             this.initNotTestWithTest(p0);
         }
-        public NSLogicalTest(NSCoder p0) : this() {
+        public NSLogicalTest(NSCoder p0) : this(Alloc(typeof(NSLogicalTest)), true) {
             this.initWithCoder(p0);
         }
         /// <summary>
-        /// These initializers return the converted native result; constructors discard it and keep
-        /// their own handle.
+        /// These initializers keep the native result as this wrapper's handle and return this, or
+        /// null.
         /// </summary>
         public object initAndTestWithTests(NSArray p0)
         {
-            return (object) NS2Net(NSLogicalTest_initAndTestWithTests1(this.Raw, Net2NS(p0)));
+            return (object) Init(NSLogicalTest_initAndTestWithTests1(this.Raw, Net2NS(p0)));
         }
         public object initOrTestWithTests(NSArray p0)
         {
-            return (object) NS2Net(NSLogicalTest_initOrTestWithTests1(this.Raw, Net2NS(p0)));
+            return (object) Init(NSLogicalTest_initOrTestWithTests1(this.Raw, Net2NS(p0)));
         }
         public object initNotTestWithTest(NSScriptWhoseTest p0)
         {
-            return (object) NS2Net(NSLogicalTest_initNotTestWithTest1(this.Raw, Net2NS(p0)));
+            return (object) Init(NSLogicalTest_initNotTestWithTest1(this.Raw, Net2NS(p0)));
         }
     }
 }

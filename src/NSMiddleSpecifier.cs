@@ -32,10 +32,10 @@ namespace Apple.Foundation {
 
 
         /// <summary>
-        /// Calls an init method inherited from the base specifier; the native init result is
-        /// discarded.
+        /// Calls an init method inherited from the base specifier; the wrapper keeps the native init
+        /// result.
         /// </summary>
-        public NSMiddleSpecifier(NSScriptObjectSpecifier p0, string p1) : this() {
+        public NSMiddleSpecifier(NSScriptObjectSpecifier p0, string p1) : this(Alloc(typeof(NSMiddleSpecifier)), true) {
             initWithContainerSpecifier_key (p0, p1);
         }
 
@@ -47,14 +47,14 @@ namespace Apple.Foundation {
         /// <summary>
         /// Same as the two-argument form with a class description in front.
         /// </summary>
-        public NSMiddleSpecifier(NSScriptClassDescription p0, NSScriptObjectSpecifier p1, string p2) : this() {
+        public NSMiddleSpecifier(NSScriptClassDescription p0, NSScriptObjectSpecifier p1, string p2) : this(Alloc(typeof(NSMiddleSpecifier)), true) {
             initWithContainerClassDescription_containerSpecifier_key (p0, p1, p2);
         }
 
 
 
 
-        public NSMiddleSpecifier(NSCoder p0) : this() {
+        public NSMiddleSpecifier(NSCoder p0) : this(Alloc(typeof(NSMiddleSpecifier)), true) {
             initWithCoder (p0);
         }
 

@@ -32,17 +32,17 @@ namespace Apple.Foundation {
 
 
 
-        public NSMoveCommand(NSCoder p0) : this() {
+        public NSMoveCommand(NSCoder p0) : this(Alloc(typeof(NSMoveCommand)), true) {
             initWithCoder (p0);
         }
 
 
 
         /// <summary>
-        /// Initialises from a command description through the inherited init; the result is
-        /// discarded.
+        /// Initialises from a command description through the inherited init; the wrapper keeps the
+        /// result.
         /// </summary>
-        public NSMoveCommand(NSScriptCommandDescription p0) : this() {
+        public NSMoveCommand(NSScriptCommandDescription p0) : this(Alloc(typeof(NSMoveCommand)), true) {
             initWithCommandDescription (p0);
         }
 

@@ -29,23 +29,23 @@ namespace Apple.Foundation
         public NSNameSpecifier()
         {
         }
-        public NSNameSpecifier(NSScriptClassDescription p0, NSScriptObjectSpecifier p1, string p2, string p3) : this()
+        public NSNameSpecifier(NSScriptClassDescription p0, NSScriptObjectSpecifier p1, string p2, string p3) : this(Alloc(typeof(NSNameSpecifier)), true)
         {
             // Four-argument form: class description, container specifier, key, then the element
             // name.
             this.initWithContainerClassDescription_containerSpecifier_key_name( p0, p1, p2, p3);
         }
-        public NSNameSpecifier(NSScriptObjectSpecifier p0, string p1) : this()
+        public NSNameSpecifier(NSScriptObjectSpecifier p0, string p1) : this(Alloc(typeof(NSNameSpecifier)), true)
         {
             // These initialisers are inherited from NSScriptObjectSpecifier; the name is unset
             // until the name property is written.
             this.initWithContainerSpecifier_key( p0, p1);
         }
-        public NSNameSpecifier(NSScriptClassDescription p0, NSScriptObjectSpecifier p1, string p2) : this()
+        public NSNameSpecifier(NSScriptClassDescription p0, NSScriptObjectSpecifier p1, string p2) : this(Alloc(typeof(NSNameSpecifier)), true)
         {
             this.initWithContainerClassDescription_containerSpecifier_key( p0, p1, p2);
         }
-        public NSNameSpecifier(NSCoder p0) : this()
+        public NSNameSpecifier(NSCoder p0) : this(Alloc(typeof(NSNameSpecifier)), true)
         {
             this.initWithCoder( p0);
         }
@@ -57,7 +57,7 @@ namespace Apple.Foundation
         {
             // Each argument goes through Net2NS in order; swapping key and name would still
             // compile, since both are strings.
-            return NSObject.NS2Net(NSNameSpecifier_initWithContainerClassDescription_containerSpecifier_key_name4(Raw, NSObject.Net2NS(p0), NSObject.Net2NS(p1), NSObject.Net2NS(p2), NSObject.Net2NS(p3)));
+            return Init(NSNameSpecifier_initWithContainerClassDescription_containerSpecifier_key_name4(Raw, NSObject.Net2NS(p0), NSObject.Net2NS(p1), NSObject.Net2NS(p2), NSObject.Net2NS(p3)));
         }
     
         //

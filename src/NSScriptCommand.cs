@@ -38,17 +38,17 @@ namespace Apple.Foundation {
 		protected internal NSScriptCommand(IntPtr raw, bool release) : base(raw, release) {}
 		public NSScriptCommand() {}
 		/// <summary>
-		/// Runs the parameterless constructor first so the base object exists, then initialises it
-		/// from the coder; the object returned by initWithCoder is discarded.
+		/// Allocates the native command, then initialises it from the coder; the wrapper keeps the
+		/// object that initWithCoder returns.
 		/// </summary>
-		public NSScriptCommand(NSCoder p0) : this() {
+		public NSScriptCommand(NSCoder p0) : this(Alloc(typeof(NSScriptCommand)), true) {
 			initWithCoder(p0);
 		}
 		/// <summary>
-		/// Same two-step pattern as the coder constructor: construct, then initialise from the
-		/// description and ignore the returned object.
+		/// Same pattern as the coder constructor: allocate, then initialise from the description and
+		/// keep the returned object.
 		/// </summary>
-		public NSScriptCommand(NSScriptCommandDescription p0) : this() {
+		public NSScriptCommand(NSScriptCommandDescription p0) : this(Alloc(typeof(NSScriptCommand)), true) {
 			NSScriptCommand a = this; 
 			a.initWithCommandDescription(p0);
 		}
@@ -57,23 +57,23 @@ namespace Apple.Foundation {
 			NSScriptCommand_suspendExecution0(a.Raw);
 			}
 		/// <summary>
-		/// Returns the initialiser's result as a managed object; constructors ignore it, so a
-		/// different native object returned here is not adopted by this wrapper.
+		/// Keeps the initialiser's result in this wrapper (another native object, or nil, replaces
+		/// Raw) and returns this, or null.
 		/// </summary>
 		public object initWithCoder(NSCoder p0) {
 			NSScriptCommand a = this;
-			return NSObject.NS2Net(NSScriptCommand_initWithCoder1(a.Raw, Net2NS(p0)));
+			return Init(NSScriptCommand_initWithCoder1(a.Raw, Net2NS(p0)));
 			}
 		public void resumeExecutionWithResult(object p0) {
 			NSScriptCommand a = this; 
 			NSScriptCommand_resumeExecutionWithResult1(a.Raw, Net2NS(p0));
 			}
 		/// <summary>
-		/// As with initWithCoder, the return value is only observable when called directly.
+		/// As with initWithCoder, the wrapper keeps the object the init returns.
 		/// </summary>
 		public object initWithCommandDescription(NSScriptCommandDescription p0) {
 			NSScriptCommand a = this;
-			return NSObject.NS2Net(NSScriptCommand_initWithCommandDescription1(a.Raw, Net2NS(p0)));
+			return Init(NSScriptCommand_initWithCommandDescription1(a.Raw, Net2NS(p0)));
 			}
 		/// <summary>
 		/// Lazy, unlocked cache of the native class; the zero check means a failed lookup is

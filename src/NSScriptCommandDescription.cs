@@ -4,8 +4,8 @@ using System.Runtime.InteropServices;
 namespace Apple.Foundation {
     
     /// <summary>
-    /// Wrapper over the native NSScriptCommandDescription; the init methods run on an object built
-    /// by the parameterless constructor, so construction is two steps.
+    /// Wrapper over the native NSScriptCommandDescription; the constructors allocate the native
+    /// object and run one init method on it, keeping what the init returns.
     /// </summary>
     public class NSScriptCommandDescription : NSObject, INSCoding {
         [DllImport ("FoundationGlue")]
@@ -64,15 +64,13 @@ namespace Apple.Foundation {
         protected internal NSScriptCommandDescription (IntPtr raw, bool release) : base (raw, release) { }
         public NSScriptCommandDescription () {}
         /// <summary>
-        /// The value returned by initWithCoder is dropped, so the instance keeps the handle created
-        /// by the base constructor whatever the native init returns.
+        /// The instance keeps the handle that initWithCoder returns.
         /// </summary>
-        public NSScriptCommandDescription (NSCoder p0) : this () { initWithCoder (p0); }
+        public NSScriptCommandDescription (NSCoder p0) : this(Alloc(typeof(NSScriptCommandDescription)), true) { initWithCoder (p0); }
         /// <summary>
-        /// As with the coder constructor, the return value of the init call is ignored and this
-        /// instance's own handle is kept.
+        /// As with the coder constructor, this instance keeps the handle the init call returns.
         /// </summary>
-        public NSScriptCommandDescription (string p0, string p1, NSDictionary p2) : this () { var t = this; t.initWithSuiteName_commandName_dictionary (p0, p1, p2); }
+        public NSScriptCommandDescription (string p0, string p1, NSDictionary p2) : this(Alloc(typeof(NSScriptCommandDescription)), true) { var t = this; t.initWithSuiteName_commandName_dictionary (p0, p1, p2); }
         
         public NSScriptCommand createCommandInstanceWithZone (NSZone p0) {
             var t = this;
@@ -90,7 +88,7 @@ namespace Apple.Foundation {
             var t = this;
             // Calling this on an already initialised instance sends a second init to the same
             // native object; it is meant to be called only from the constructor above.
-            return NSObject.NS2Net (NSScriptCommandDescription_initWithCoder1 (t.Raw, NSObject.Net2NS ((object)p0)));
+            return Init(NSScriptCommandDescription_initWithCoder1 (t.Raw, NSObject.Net2NS ((object)p0)));
         }
 
         public uint appleEventCodeForArgumentWithName (string p0) {
@@ -101,9 +99,8 @@ namespace Apple.Foundation {
 
         public object initWithSuiteName_commandName_dictionary (string p0, string p1, NSDictionary p2) {
             var t = this;
-            // Returns whatever the native init yields, converted by NS2Net; the constructor that
-            // calls it discards this value.
-            return NSObject.NS2Net (NSScriptCommandDescription_initWithSuiteName_commandName_dictionary3 (t.Raw, NSObject.Net2NS ((object)p0), NSObject.Net2NS ((object)p1), NSObject.Net2NS ((object)p2)));
+            // Keeps whatever the native init yields; returns this, or null when the init gave nil.
+            return Init(NSScriptCommandDescription_initWithSuiteName_commandName_dictionary3 (t.Raw, NSObject.Net2NS ((object)p0), NSObject.Net2NS ((object)p1), NSObject.Net2NS ((object)p2)));
         }
         
         public string typeForArgumentWithName (string p0) {

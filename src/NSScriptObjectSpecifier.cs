@@ -10,9 +10,16 @@ namespace Apple.Foundation {
         [DllImport("FoundationGlue")] protected internal static extern nint NSScriptObjectSpecifier_initWithContainerSpecifier_key2(nint THIS, nint p0, nint p1);
         [DllImport("FoundationGlue")] protected internal static extern nint NSScriptObjectSpecifier_initWithContainerClassDescription_containerSpecifier_key3(nint THIS, nint p0, nint p1, nint p2);
         [DllImport("FoundationGlue")] protected internal static extern nint NSScriptObjectSpecifier_initWithCoder1(nint THIS, nint p0);
+        [DllImport("FoundationGlue")] protected internal static extern nint NSScriptObjectSpecifier_objectsByEvaluatingWithContainers1(nint THIS, nint p0);
+        [DllImport("FoundationGlue")] protected internal static extern nint NSScriptObjectSpecifier_objectsByEvaluatingSpecifier0(nint THIS);
+        [DllImport("FoundationGlue")] protected internal static extern int NSScriptObjectSpecifier_evaluationErrorNumber0(nint THIS);
+        [DllImport("FoundationGlue")] protected internal static extern nint NSScriptObjectSpecifier_key0(nint THIS);
+        [DllImport("FoundationGlue")] protected internal static extern nint NSScriptObjectSpecifier_containerSpecifier0(nint THIS);
 
         protected internal NSScriptObjectSpecifier(nint raw, bool release) : base(raw, release) { }
         public NSScriptObjectSpecifier() { }
+        /// <summary>Specifies the whole value of key p1 of what p0 specifies (null: the top-level object).</summary>
+        public NSScriptObjectSpecifier(NSScriptObjectSpecifier p0, string p1) : this(Alloc(typeof(NSScriptObjectSpecifier)), true) { initWithContainerSpecifier_key(p0, p1); }
 
         protected internal static nint NSScriptObjectSpecifier_classPtr {
             get {
@@ -35,6 +42,23 @@ namespace Apple.Foundation {
         }
         public object initWithCoder(NSCoder p0) {
             return Init(NSScriptObjectSpecifier_initWithCoder1(Raw, Net2NS(p0)));
+        }
+        /// <summary>What this specifier picks in p0; null when it picks nothing (see evaluationErrorNumber).</summary>
+        public object objectsByEvaluatingWithContainers(object p0) {
+            return NS2Net(NSScriptObjectSpecifier_objectsByEvaluatingWithContainers1(Raw, Net2NS(p0)));
+        }
+        /// <summary>What this specifier picks in what its container specifier gives, or in the top-level object.</summary>
+        public object objectsByEvaluatingSpecifier {
+            get { return NS2Net(NSScriptObjectSpecifier_objectsByEvaluatingSpecifier0(Raw)); }
+        }
+        public int evaluationErrorNumber {
+            get { return NSScriptObjectSpecifier_evaluationErrorNumber0(Raw); }
+        }
+        public string key {
+            get { return (string)NS2Net(NSScriptObjectSpecifier_key0(Raw)); }
+        }
+        public NSScriptObjectSpecifier containerSpecifier {
+            get { return (NSScriptObjectSpecifier)NS2Net(NSScriptObjectSpecifier_containerSpecifier0(Raw)); }
         }
     }
 }

@@ -50,10 +50,10 @@ namespace Apple.Foundation
         protected internal NSScriptWhoseTest(nint raw, bool release) : base(raw, release) { }
         public NSScriptWhoseTest() : base() { }
         /// <summary>
-        /// Base object is built first, then initialized from the coder; the init result is
-        /// discarded and this wrapper keeps its original handle.
+        /// The native object is allocated, then initialized from the coder; this wrapper keeps the
+        /// handle the init returns.
         /// </summary>
-        public NSScriptWhoseTest(NSCoder p0) : this() {
+        public NSScriptWhoseTest(NSCoder p0) : this(Alloc(typeof(NSScriptWhoseTest)), true) {
             this.initWithCoder(p0);
         }
         /// <summary>
@@ -64,7 +64,7 @@ namespace Apple.Foundation
         }
         public object initWithCoder(NSCoder p0)
         {
-            return (object) NS2Net(NSScriptWhoseTest_initWithCoder1(this.Raw, Net2NS(p0)));
+            return (object) Init(NSScriptWhoseTest_initWithCoder1(this.Raw, Net2NS(p0)));
         }
     }
 }

@@ -104,20 +104,20 @@ namespace Apple.Foundation {
         }
 
         /// <summary>
-        /// Each constructor runs the parameterless constructor and then the matching init method,
-        /// whose return value is dropped.
+        /// Each constructor allocates the native specifier and then runs the matching init method,
+        /// whose return value the wrapper keeps.
         /// </summary>
-        public NSWhoseSpecifier(NSScriptClassDescription p0, NSScriptObjectSpecifier p1, string p2, NSScriptWhoseTest p3) : this() {
+        public NSWhoseSpecifier(NSScriptClassDescription p0, NSScriptObjectSpecifier p1, string p2, NSScriptWhoseTest p3) : this(Alloc(typeof(NSWhoseSpecifier)), true) {
             var __obj = this;
             __obj.initWithContainerClassDescription_containerSpecifier_key_test (p0, p1, p2, p3);
         }
 
-        public NSWhoseSpecifier(NSScriptObjectSpecifier p0, string p1) : this() {
+        public NSWhoseSpecifier(NSScriptObjectSpecifier p0, string p1) : this(Alloc(typeof(NSWhoseSpecifier)), true) {
             var __obj = this;
             __obj.initWithContainerSpecifier_key (p0, p1);
         }
 
-        public NSWhoseSpecifier(NSScriptClassDescription p0, NSScriptObjectSpecifier p1, string p2) : this() {
+        public NSWhoseSpecifier(NSScriptClassDescription p0, NSScriptObjectSpecifier p1, string p2) : this(Alloc(typeof(NSWhoseSpecifier)), true) {
             var __obj = this;
             __obj.initWithContainerClassDescription_containerSpecifier_key (p0, p1, p2);
         }
@@ -161,7 +161,7 @@ namespace Apple.Foundation {
         /// </summary>
         public object initWithContainerClassDescription_containerSpecifier_key_test(NSScriptClassDescription p0, NSScriptObjectSpecifier p1, string p2, NSScriptWhoseTest p3) {
             var __obj = this;
-            return NSObject.NS2Net(NSWhoseSpecifier_initWithContainerClassDescription_containerSpecifier_key_test4 (__obj.Raw, NSObject.Net2NS (p0), NSObject.Net2NS (p1), NSObject.Net2NS (p2), NSObject.Net2NS (p3)) );
+            return Init(NSWhoseSpecifier_initWithContainerClassDescription_containerSpecifier_key_test4 (__obj.Raw, NSObject.Net2NS (p0), NSObject.Net2NS (p1), NSObject.Net2NS (p2), NSObject.Net2NS (p3)) );
 
         }
 
@@ -169,7 +169,7 @@ namespace Apple.Foundation {
         /// Unlike the other constructors, this one calls initWithCoder without the __obj alias; it
         /// has the same effect.
         /// </summary>
-        public NSWhoseSpecifier(NSCoder p0) : this() {
+        public NSWhoseSpecifier(NSCoder p0) : this(Alloc(typeof(NSWhoseSpecifier)), true) {
             initWithCoder (p0);
         }
 

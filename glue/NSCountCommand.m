@@ -1,0 +1,4 @@
+#import "Glue.h"
+#import "Scripting.h"
+
+GLUE_VERBOSE(NSCountCommand)
