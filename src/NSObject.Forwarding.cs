@@ -69,7 +69,7 @@ namespace Apple.Foundation {
         /// <summary>Objective-C type code of a managed parameter or return type.</summary>
         static string TypeCode(Type t) {
             if (t == typeof(void)) return "v";
-            if (t == typeof(bool)) return "c";
+            if (t == typeof(bool)) return "C";
             if (t == typeof(int)) return "i";
             if (t == typeof(uint)) return "I";
             if (t == typeof(long)) return "q";

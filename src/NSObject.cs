@@ -130,7 +130,8 @@ namespace Apple.Foundation {
 
         /// <summary>
         /// Native value of a managed one: 0 for null, a native string for a string, a wrapper's Raw, a
-        /// Class's pointer; any other object gives the native object that forwards to it.
+        /// Class's pointer, 0 for a zone (the default zone); any other object gives the native object
+        /// that forwards to it.
         /// </summary>
         public static nint Net2NS(object p0) {
             if (p0 == null)
@@ -141,6 +142,8 @@ namespace Apple.Foundation {
                 return o.raw;
             if (p0 is Class c)
                 return c.Raw;
+            if (p0 is NSZone)
+                return 0;
             return Forwarder(p0);
         }
 
