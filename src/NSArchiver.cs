@@ -41,11 +41,11 @@ namespace Apple.Foundation {
 		{
 		}
 		/// <summary>
-		/// The parameterless constructor runs first, and only then is the native init called with
-		/// p0. The result of init is discarded, so Raw stays whatever the base constructor set.
+		/// Allocates a native archiver and initializes it with p0; the wrapper keeps the object
+		/// that init returns.
 		/// </summary>
 		public NSArchiver (Apple.Foundation.NSMutableData p0) : 
-				this ()
+				this (Alloc(typeof(NSArchiver)), true)
 		{
 			initForWritingWithMutableData (p0);
 		}
@@ -78,7 +78,7 @@ namespace Apple.Foundation {
 		}
 		public object initForWritingWithMutableData (Apple.Foundation.NSMutableData p0)
 		{
-			return NS2Net(NSArchiver_initForWritingWithMutableData1 (Raw, Net2NS(p0)));
+			return Init(NSArchiver_initForWritingWithMutableData1 (Raw, Net2NS(p0)));
 		}
 		public void replaceObject_withObject (object p0, object p1)
 		{

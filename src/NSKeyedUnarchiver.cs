@@ -95,11 +95,10 @@ namespace Apple.Foundation
         protected internal NSKeyedUnarchiver(nint raw, bool release) : base(raw, release) { }
         public NSKeyedUnarchiver() : base() { }
         /// <summary>
-        /// Builds the base object first, then initializes it for reading; the value returned by
-        /// initForReadingWithData is discarded, so this wrapper keeps the handle from the base
-        /// constructor.
+        /// Allocates a native unarchiver, then initializes it for reading; this wrapper keeps the
+        /// object that initForReadingWithData returns.
         /// </summary>
-        public NSKeyedUnarchiver(NSData p0) : this() {
+        public NSKeyedUnarchiver(NSData p0) : this(Alloc(typeof(NSKeyedUnarchiver)), true) {
             this.initForReadingWithData(p0);
         }
         public Class classForClassName(System.String p0)
@@ -157,12 +156,11 @@ namespace Apple.Foundation
             return (object) NS2Net(NSKeyedUnarchiver__unarchiveObjectWithData1(NSKeyedUnarchiver_classPtr, Net2NS(p0)));
         }
         /// <summary>
-        /// Returns the converted result of the native init, which callers may need instead of this
-        /// wrapper.
+        /// The wrapper keeps the result of the native init; returns this, or null when init failed.
         /// </summary>
         public object initForReadingWithData(NSData p0)
         {
-            return (object) NS2Net(NSKeyedUnarchiver_initForReadingWithData1(this.Raw, Net2NS(p0)));
+            return (object) Init(NSKeyedUnarchiver_initForReadingWithData1(this.Raw, Net2NS(p0)));
         }
         public static object UnarchiveObjectWithFile(System.String p0)
         {

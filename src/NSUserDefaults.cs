@@ -17,11 +17,10 @@ namespace Apple.Foundation {
         public NSUserDefaults () {
         }
         /// <summary>
-        /// Runs the parameterless constructor first, then calls initWithUser on the resulting
-        /// object; the value returned by initWithUser is discarded, so this wrapper keeps its
-        /// current Raw pointer.
+        /// Allocates a native defaults object, then calls initWithUser on it; this wrapper keeps
+        /// the object that initWithUser returns.
         /// </summary>
-        public NSUserDefaults(string p0) : this() {
+        public NSUserDefaults(string p0) : this(Alloc(typeof(NSUserDefaults)), true) {
             var __obj = this;
             __obj.initWithUser (p0);
         }
@@ -273,12 +272,12 @@ namespace Apple.Foundation {
         }
 
         /// <summary>
-        /// Sends the init message to the pointer this wrapper already holds and returns the
-        /// converted result; Raw is not replaced.
+        /// Sends the init message to the pointer this wrapper holds; Raw is replaced by the result,
+        /// and this is returned, or null when init failed.
         /// </summary>
         public object initWithUser(string p0) {
             var __obj = this;
-            return NSObject.NS2Net(NSUserDefaults_initWithUser1 (__obj.Raw, NSObject.Net2NS (p0)) );
+            return Init(NSUserDefaults_initWithUser1 (__obj.Raw, NSObject.Net2NS (p0)) );
 
         }
 
