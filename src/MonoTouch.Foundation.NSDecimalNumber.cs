@@ -87,47 +87,47 @@ public class NSDecimalNumber : NSNumber {
 	}
 	
 	/// <summary>
-	/// Each overload below first runs the parameterless base constructor, then sends the matching
-	/// native init message to the handle that constructor produced; the object returned by init is
-	/// discarded, so this wrapper keeps its original handle.
+	/// Each overload below first allocates a native decimal number, then sends it the matching
+	/// native init message; this wrapper keeps the object returned by init, or nil when init
+	/// fails.
 	/// </summary>
-	public NSDecimalNumber (string p0, NSDictionary p1) : this ()
+	public NSDecimalNumber (string p0, NSDictionary p1) : this (Alloc (typeof (NSDecimalNumber)), true)
 	{
 		this.initWithString_locale (p0, p1);
 
 	}
 	
-	public NSDecimalNumber (string p0) : this ()
+	public NSDecimalNumber (string p0) : this (Alloc (typeof (NSDecimalNumber)), true)
 	{
 		this.initWithString (p0);
 
 	}
 	
-	public NSDecimalNumber (Apple.Foundation.NSDecimal p0) : this ()
+	public NSDecimalNumber (Apple.Foundation.NSDecimal p0) : this (Alloc (typeof (NSDecimalNumber)), true)
 	{
 		this.initWithDecimal (p0);
 
 	}
 	
-	public NSDecimalNumber (ulong  p0, short  p1, bool p2) : this ()
+	public NSDecimalNumber (ulong  p0, short  p1, bool p2) : this (Alloc (typeof (NSDecimalNumber)), true)
 	{
 		this.initWithMantissa_exponent_isNegative (p0, p1, p2);
 
 	}
 	
-	public NSDecimalNumber (float p0) : this ()
+	public NSDecimalNumber (float p0) : this (Alloc (typeof (NSDecimalNumber)), true)
 	{
 		this.initWithFloat (p0);
 
 	}
 	
-	public NSDecimalNumber (sbyte  p0) : this ()
+	public NSDecimalNumber (sbyte  p0) : this (Alloc (typeof (NSDecimalNumber)), true)
 	{
 		this.initWithChar (p0);
 
 	}
 	
-	public NSDecimalNumber (short  p0) : this ()
+	public NSDecimalNumber (short  p0) : this (Alloc (typeof (NSDecimalNumber)), true)
 	{
 		this.initWithShort (p0);
 
@@ -137,19 +137,19 @@ public class NSDecimalNumber : NSNumber {
 	/// The int is passed through initWithLong, so its range is whatever that native call accepts
 	/// for a 32-bit value.
 	/// </summary>
-	public NSDecimalNumber (int p0) : this ()
+	public NSDecimalNumber (int p0) : this (Alloc (typeof (NSDecimalNumber)), true)
 	{
 		this.initWithLong ((int)p0);
 
 	}
 	
-	public NSDecimalNumber (double p0) : this ()
+	public NSDecimalNumber (double p0) : this (Alloc (typeof (NSDecimalNumber)), true)
 	{
 		this.initWithDouble (p0);
 
 	}
 	
-	public NSDecimalNumber (ulong  p0) : this ()
+	public NSDecimalNumber (ulong  p0) : this (Alloc (typeof (NSDecimalNumber)), true)
 	{
 		this.initWithUnsignedLongLong (p0);
 
@@ -159,37 +159,37 @@ public class NSDecimalNumber : NSNumber {
 	/// The uint likewise goes through initWithUnsignedLong rather than the 64-bit unsigned
 	/// initializer.
 	/// </summary>
-	public NSDecimalNumber (uint p0) : this ()
+	public NSDecimalNumber (uint p0) : this (Alloc (typeof (NSDecimalNumber)), true)
 	{
 		this.initWithUnsignedLong ((uint)p0);
 
 	}
 	
-	public NSDecimalNumber (ushort  p0) : this ()
+	public NSDecimalNumber (ushort  p0) : this (Alloc (typeof (NSDecimalNumber)), true)
 	{
 		this.initWithUnsignedShort (p0);
 
 	}
 	
-	public NSDecimalNumber (bool p0) : this ()
+	public NSDecimalNumber (bool p0) : this (Alloc (typeof (NSDecimalNumber)), true)
 	{
 		this.initWithBool (p0);
 
 	}
 	
-	public NSDecimalNumber (long p0) : this ()
+	public NSDecimalNumber (long p0) : this (Alloc (typeof (NSDecimalNumber)), true)
 	{
 		this.initWithLongLong (p0);
 
 	}
 	
-	public NSDecimalNumber (byte  p0) : this ()
+	public NSDecimalNumber (byte  p0) : this (Alloc (typeof (NSDecimalNumber)), true)
 	{
 		this.initWithUnsignedChar (p0);
 
 	}
 	
-	public NSDecimalNumber (Apple.Foundation.NSCoder p0) : this ()
+	public NSDecimalNumber (Apple.Foundation.NSCoder p0) : this (Alloc (typeof (NSDecimalNumber)), true)
 	{
 		this.initWithCoder(p0);
 
@@ -198,7 +198,7 @@ public class NSDecimalNumber : NSNumber {
 	/// <summary>
 	/// The string names the native type encoding that describes how the bytes at p0 are laid out.
 	/// </summary>
-	public NSDecimalNumber (nint p0, string p1) : this ()
+	public NSDecimalNumber (nint p0, string p1) : this (Alloc (typeof (NSDecimalNumber)), true)
 	{
 		this.initWithBytes_objCType (p0, p1);
 
@@ -215,12 +215,12 @@ public class NSDecimalNumber : NSNumber {
 	}
 	
 	/// <summary>
-	/// Returns whatever object the native init hands back, converted by NS2Net; callers using the
-	/// constructor never see this value.
+	/// Keeps whatever object the native init hands back in this wrapper; returns this, or null
+	/// when init failed.
 	/// </summary>
 	public object initWithString_locale (string p0, Apple.Foundation.NSDictionary p1)
 	{
-		return NSObject.NS2Net (NSDecimalNumber_initWithString_locale2 (this.Raw, NSObject.Net2NS (p0), NSObject.Net2NS (p1)));
+		return Init (NSDecimalNumber_initWithString_locale2 (this.Raw, NSObject.Net2NS (p0), NSObject.Net2NS (p1)));
 	}
 	
 	/// <summary>
@@ -254,7 +254,7 @@ public class NSDecimalNumber : NSNumber {
 	
 	public object initWithString (string p0)
 	{
-		return NSObject.NS2Net (NSDecimalNumber_initWithString1 (this.Raw, NSObject.Net2NS (p0)));
+		return Init (NSDecimalNumber_initWithString1 (this.Raw, NSObject.Net2NS (p0)));
 	}
 	
 	/// <summary>
@@ -267,7 +267,7 @@ public class NSDecimalNumber : NSNumber {
 	
 	public object initWithDecimal (Apple.Foundation.NSDecimal p0)
 	{
-		return NSObject.NS2Net (NSDecimalNumber_initWithDecimal1 (this.Raw, p0));
+		return Init (NSDecimalNumber_initWithDecimal1 (this.Raw, p0));
 	}
 	
 	public Apple.Foundation.NSDecimalNumber decimalNumberByDividingBy (Apple.Foundation.NSDecimalNumber p0)
@@ -281,7 +281,7 @@ public class NSDecimalNumber : NSNumber {
 	/// </summary>
 	public object initWithMantissa_exponent_isNegative (ulong  p0, short  p1, bool p2)
 	{
-		return NSObject.NS2Net (NSDecimalNumber_initWithMantissa_exponent_isNegative3 (this.Raw, p0, p1, p2));
+		return Init (NSDecimalNumber_initWithMantissa_exponent_isNegative3 (this.Raw, p0, p1, p2));
 	}
 	
 	public Apple.Foundation.NSDecimalNumber decimalNumberByAdding (Apple.Foundation.NSDecimalNumber p0)

@@ -41,7 +41,7 @@ public class NSDecimalNumberHandler : NSObject, Apple.Foundation.INSDecimalNumbe
 	{
 	}
 	
-	public NSDecimalNumberHandler (Apple.Foundation.NSCoder p0) : this ()
+	public NSDecimalNumberHandler (Apple.Foundation.NSCoder p0) : this (Alloc (typeof (NSDecimalNumberHandler)), true)
 	{
 		this.initWithCoder(p0);
 
@@ -51,7 +51,7 @@ public class NSDecimalNumberHandler : NSObject, Apple.Foundation.INSDecimalNumbe
 	/// Arguments in order: rounding mode, scale, then whether to raise on exactness, overflow,
 	/// underflow and divide-by-zero.
 	/// </summary>
-	public NSDecimalNumberHandler (Apple.Foundation.NSRoundingMode p0, short  p1, bool p2, bool p3, bool p4, bool p5) : this ()
+	public NSDecimalNumberHandler (Apple.Foundation.NSRoundingMode p0, short  p1, bool p2, bool p3, bool p4, bool p5) : this (Alloc (typeof (NSDecimalNumberHandler)), true)
 	{
 		this.initWithRoundingMode_scale_raiseOnExactness_raiseOnOverflow_raiseOnUnderflow_raiseOnDivideByZero (p0, p1, p2, p3, p4, p5);
 
@@ -59,7 +59,7 @@ public class NSDecimalNumberHandler : NSObject, Apple.Foundation.INSDecimalNumbe
 
 	public object initWithCoder (Apple.Foundation.NSCoder p0)
 	{
-		return NSObject.NS2Net (NSDecimalNumberHandler_initWithCoder1 (this.Raw, NSObject.Net2NS (p0)));
+		return Init (NSDecimalNumberHandler_initWithCoder1 (this.Raw, NSObject.Net2NS (p0)));
 	}
 
 	/// <summary>
@@ -72,7 +72,7 @@ public class NSDecimalNumberHandler : NSObject, Apple.Foundation.INSDecimalNumbe
 	
 	public object initWithRoundingMode_scale_raiseOnExactness_raiseOnOverflow_raiseOnUnderflow_raiseOnDivideByZero (Apple.Foundation.NSRoundingMode p0, short  p1, bool p2, bool p3, bool p4, bool p5)
 	{
-		return NSObject.NS2Net (NSDecimalNumberHandler_initWithRoundingMode_scale_raiseOnExactness_raiseOnOverflow_raiseOnUnderflow_raiseOnDivideByZero6 (this.Raw, p0, p1, p2, p3, p4, p5));
+		return Init (NSDecimalNumberHandler_initWithRoundingMode_scale_raiseOnExactness_raiseOnOverflow_raiseOnUnderflow_raiseOnDivideByZero6 (this.Raw, p0, p1, p2, p3, p4, p5));
 	}
 	
 	/// <summary>

@@ -60,12 +60,12 @@ namespace Apple.Foundation
 		}
 
 		/// <summary>
-		/// Runs the parameterless constructor first so a receiver exists, then sends the init
-		/// message to it; the value returned by init is discarded, so this wrapper keeps its
-		/// original Raw.
+		/// Allocates a native receiver first, then sends the init message to it; this wrapper keeps
+		/// the object returned by init (GNUstep's concrete attributed string), or nil on
+		/// failure.
 		/// </summary>
 		public NSAttributedString(NSAttributedString p0)
-			: this()
+			: this(Alloc(typeof(NSAttributedString)), true)
 		{
 
 			NSAttributedString THIS = this;
@@ -73,7 +73,7 @@ namespace Apple.Foundation
 		}
 
 		public NSAttributedString(string p0)
-			: this()
+			: this(Alloc(typeof(NSAttributedString)), true)
 		{
 
 			NSAttributedString THIS = this;
@@ -81,7 +81,7 @@ namespace Apple.Foundation
 		}
 
 		public NSAttributedString(string p0, NSDictionary p1)
-			: this()
+			: this(Alloc(typeof(NSAttributedString)), true)
 		{
 
 			NSAttributedString THIS = this;
@@ -93,7 +93,7 @@ namespace Apple.Foundation
 		/// the new receiver.
 		/// </summary>
 		public NSAttributedString(NSCoder p0)
-			: this()
+			: this(Alloc(typeof(NSAttributedString)), true)
 		{
 
 			this.initWithCoder(p0);
@@ -116,13 +116,13 @@ namespace Apple.Foundation
 		}
 
 		/// <summary>
-		/// Returns whatever object the native init produces, converted by NS2Net, which can differ
-		/// from this wrapper.
+		/// Keeps whatever object the native init produces, which can differ from the one allocated;
+		/// returns this, or null when init failed.
 		/// </summary>
 		public object initWithAttributedString(NSAttributedString p0)
 		{
 			NSAttributedString THIS = this;
-			return NS2Net(NSAttributedString_initWithAttributedString1(THIS.Raw, Net2NS(p0)));
+			return Init(NSAttributedString_initWithAttributedString1(THIS.Raw, Net2NS(p0)));
 		}
 
 		public bool isEqualToAttributedString(NSAttributedString p0)
@@ -144,13 +144,13 @@ namespace Apple.Foundation
 		public object initWithString(string p0)
 		{
 			NSAttributedString THIS = this;
-			return NS2Net(NSAttributedString_initWithString1(THIS.Raw, Net2NS(p0)));
+			return Init(NSAttributedString_initWithString1(THIS.Raw, Net2NS(p0)));
 		}
 
 		public object initWithString_attributes(string p0, NSDictionary p1)
 		{
 			NSAttributedString THIS = this;
-			return NS2Net(NSAttributedString_initWithString_attributes2(THIS.Raw, Net2NS(p0), Net2NS(p1)));
+			return Init(NSAttributedString_initWithString_attributes2(THIS.Raw, Net2NS(p0), Net2NS(p1)));
 		}
 
 		/// <summary>
@@ -166,7 +166,7 @@ namespace Apple.Foundation
 		public object initWithCoder(NSCoder p0)
 		{
 			NSAttributedString THIS = this;
-			return NS2Net(NSAttributedString_initWithCoder1(THIS.Raw, Net2NS(p0)));
+			return Init(NSAttributedString_initWithCoder1(THIS.Raw, Net2NS(p0)));
 		}
 
 		public object attribute_atIndex_longestEffectiveRange_inRange(string p0, uint p1, nint p2, NSRange p3)

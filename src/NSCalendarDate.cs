@@ -78,38 +78,38 @@ namespace Apple.Foundation {
 		{
 		}
 		/// <summary>
-		/// The parameterless constructor runs first and creates the wrapper; the init call then
-		/// sets up the native object. The init call returns an object, and this constructor
-		/// discards it.
+		/// A native calendar date is allocated first; the init call then sets it up. The init call
+		/// may return another object, or nil on failure, and this wrapper keeps what it
+		/// returns.
 		/// </summary>
-		public NSCalendarDate(int p0, uint p1, uint p2, uint p3, uint p4, uint p5, NSTimeZone p6) : this()
+		public NSCalendarDate(int p0, uint p1, uint p2, uint p3, uint p4, uint p5, NSTimeZone p6) : this(Alloc(typeof(NSCalendarDate)), true)
 		{
 			// The year is signed and the month, day, hour, minute and second are unsigned,
 			// matching the native signature. A negative int passed in one of the uint slots cannot
 			// compile here.
 			this.initWithYear_month_day_hour_minute_second_timeZone(p0, p1, p2, p3, p4, p5, p6);
 		}
-		public NSCalendarDate(string p0) : this()
+		public NSCalendarDate(string p0) : this(Alloc(typeof(NSCalendarDate)), true)
 		{
 			this.initWithString(p0);
 		}
-		public NSCalendarDate(string p0, string p1, NSDictionary p2) : this()
+		public NSCalendarDate(string p0, string p1, NSDictionary p2) : this(Alloc(typeof(NSCalendarDate)), true)
 		{
 			this.initWithString_calendarFormat_locale(p0, p1, p2);
 		}
-		public NSCalendarDate(string p0, string p1) : this()
+		public NSCalendarDate(string p0, string p1) : this(Alloc(typeof(NSCalendarDate)), true)
 		{
 			this.initWithString_calendarFormat(p0, p1);
 		}
-		public NSCalendarDate(NSCoder p0) : this()
+		public NSCalendarDate(NSCoder p0) : this(Alloc(typeof(NSCalendarDate)), true)
 		{
 			this.initWithCoder(p0);
 		}
-		public NSCalendarDate(double p0) : this()
+		public NSCalendarDate(double p0) : this(Alloc(typeof(NSCalendarDate)), true)
 		{
 			this.initWithTimeIntervalSinceReferenceDate(p0);
 		}
-		public NSCalendarDate(double p0, NSDate p1) : this()
+		public NSCalendarDate(double p0, NSDate p1) : this(Alloc(typeof(NSCalendarDate)), true)
 		{
 			this.initWithTimeInterval_sinceDate(p0, p1);
 		}
@@ -122,12 +122,12 @@ namespace Apple.Foundation {
 			NSCalendarDate_years_months_days_hours_minutes_seconds_sinceDate7 (Raw, p0, p1, p2, p3, p4, p5, NSObject.Net2NS(p6));
 		}
 		/// <summary>
-		/// Returns the init result converted by NS2Net as a plain object. Callers must cast it
+		/// Keeps the init result and returns this, or null, as a plain object. Callers must cast it
 		/// themselves, unlike dateByAddingYears, which casts to NSCalendarDate.
 		/// </summary>
 		public object initWithYear_month_day_hour_minute_second_timeZone(int p0, uint p1, uint p2, uint p3, uint p4, uint p5, NSTimeZone p6)
 		{
-			return NSObject.NS2Net(NSCalendarDate_initWithYear_month_day_hour_minute_second_timeZone7 (Raw, p0, p1, p2, p3, p4, p5, NSObject.Net2NS(p6)));
+			return Init(NSCalendarDate_initWithYear_month_day_hour_minute_second_timeZone7 (Raw, p0, p1, p2, p3, p4, p5, NSObject.Net2NS(p6)));
 		}
 		/// <summary>
 		/// This is a class-level call made through the cached class handle rather than through Raw,
@@ -139,7 +139,7 @@ namespace Apple.Foundation {
 		}
 		public object initWithString(string p0)
 		{
-			return NSObject.NS2Net(NSCalendarDate_initWithString1 (Raw, NSObject.Net2NS(p0)));
+			return Init(NSCalendarDate_initWithString1 (Raw, NSObject.Net2NS(p0)));
 		}
 		public static object DateWithString_calendarFormat(string p0, string p1)
 		{
@@ -155,7 +155,7 @@ namespace Apple.Foundation {
 		}
 		public object initWithString_calendarFormat_locale(string p0, string p1, NSDictionary p2)
 		{
-			return NSObject.NS2Net(NSCalendarDate_initWithString_calendarFormat_locale3 (Raw, NSObject.Net2NS(p0), NSObject.Net2NS(p1), NSObject.Net2NS(p2)));
+			return Init(NSCalendarDate_initWithString_calendarFormat_locale3 (Raw, NSObject.Net2NS(p0), NSObject.Net2NS(p1), NSObject.Net2NS(p2)));
 		}
 		public static object DateWithString_calendarFormat_locale(string p0, string p1, NSDictionary p2)
 		{
@@ -163,7 +163,7 @@ namespace Apple.Foundation {
 		}
 		public object initWithString_calendarFormat(string p0, string p1)
 		{
-			return NSObject.NS2Net(NSCalendarDate_initWithString_calendarFormat2 (Raw, NSObject.Net2NS(p0), NSObject.Net2NS(p1)));
+			return Init(NSCalendarDate_initWithString_calendarFormat2 (Raw, NSObject.Net2NS(p0), NSObject.Net2NS(p1)));
 		}
 		/// <summary>
 		/// The cast to string assumes NS2Net turns the native string into a managed string. A null

@@ -24,7 +24,7 @@ namespace Apple.Foundation {
 		protected internal extern static nint NSCharacterSet__uppercaseLetterCharacterSet0 (nint CLASS);
 		[DllImport ("FoundationGlue", CharSet = CharSet.Ansi)]
 		protected internal extern static nint NSCharacterSet__lowercaseLetterCharacterSet0 (nint CLASS);
-		[DllImport ("FoundationGlue", CharSet = CharSet.Ansi)]
+		[DllImport ("FoundationGlue", CharSet = CharSet.Unicode)]
 		protected internal extern static bool NSCharacterSet_characterIsMember1 (nint THIS, char p0);
 		[DllImport ("FoundationGlue", CharSet = CharSet.Ansi)]
 		protected internal extern static nint NSCharacterSet__letterCharacterSet0 (nint CLASS);
@@ -72,7 +72,7 @@ namespace Apple.Foundation {
 		public NSCharacterSet()
 		{
 		}
-		public NSCharacterSet(NSCoder p0) : this()
+		public NSCharacterSet(NSCoder p0) : this(Alloc(typeof(NSCharacterSet)), true)
 		{
 			this.initWithCoder(p0);
 		}
@@ -125,12 +125,12 @@ namespace Apple.Foundation {
 			return NSCharacterSet_isSupersetOfSet1 (Raw, NSObject.Net2NS(p0));
 		}
 		/// <summary>
-		/// Returns the native init result unconverted to a typed set. The NSCoder constructor calls
-		/// this and discards the return.
+		/// Keeps the native init result in this wrapper and returns this, or null when init failed.
+		/// The NSCoder constructor calls this.
 		/// </summary>
 		public object initWithCoder(NSCoder p0)
 		{
-			return NSObject.NS2Net(NSCharacterSet_initWithCoder1 (Raw, NSObject.Net2NS(p0)));
+			return Init(NSCharacterSet_initWithCoder1 (Raw, NSObject.Net2NS(p0)));
 		}
 		/// <summary>
 		/// The NSData is passed through Net2NS and must hold the bitmap layout that

@@ -26,7 +26,7 @@ public  partial class NSConstantString  : NSSimpleCString {
 
 	/// <summary>
 	/// Same initialiser overloads as NSSimpleCString, each running the parameterless constructor
-	/// and then the matching inherited init call, whose result is discarded.
+	/// and then the matching inherited init call, whose result the wrapper keeps.
 	/// </summary>
 	public NSConstantString( string p0, Apple.Foundation.NSDictionary p1, nint p2) : this()
 	{

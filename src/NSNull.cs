@@ -37,10 +37,10 @@ namespace Apple.Foundation {
 		public NSNull () {}
 
 		/// <summary>
-		/// Constructs the wrapper and then decodes it from the given coder. The result of
-		/// initWithCoder is ignored.
+		/// Allocates the native object and then decodes it from the given coder. The wrapper keeps
+		/// the result of initWithCoder.
 		/// </summary>
-		public NSNull (NSCoder p0) : this () {
+		public NSNull (NSCoder p0) : this (Alloc (typeof (NSNull)), true) {
 			var that = this;
 			that.initWithCoder (p0);
 		}
@@ -51,7 +51,7 @@ namespace Apple.Foundation {
 		
 		public object initWithCoder (NSCoder p0) {
 			var that = this;
-			return NSObject.NS2Net (NSNull.NSNull_initWithCoder1 (that.Raw, NSObject.Net2NS (p0)));
+			return Init (NSNull.NSNull_initWithCoder1 (that.Raw, NSObject.Net2NS (p0)));
 		}
 		
 		#endregion

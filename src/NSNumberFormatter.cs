@@ -162,7 +162,7 @@ namespace Apple.Foundation {
 		/// Creates the wrapper, then decodes its settings from the coder. initWithCoder is
 		/// inherited, since it is not declared in this class.
 		/// </summary>
-		public NSNumberFormatter (NSCoder p0) : this () {
+		public NSNumberFormatter (NSCoder p0) : this (Alloc (typeof (NSNumberFormatter)), true) {
 			var that = this;
 			that.initWithCoder (p0);
 		}

@@ -24,31 +24,31 @@ public  partial class NSSimpleCString  : NSString {
 	}
 
 	/// <summary>
-	/// Each overload runs the parameterless constructor, then the matching inherited NSString
-	/// initialiser; the init result is dropped, so the wrapper keeps its first handle.
+	/// Each overload allocates a native string (GNUstep has no NSSimpleCString class), then runs the
+	/// matching inherited NSString initialiser; the wrapper keeps the string that init returns.
 	/// </summary>
-	public NSSimpleCString( string p0, Apple.Foundation.NSDictionary p1, nint p2) : this()
+	public NSSimpleCString( string p0, Apple.Foundation.NSDictionary p1, nint p2) : this(Alloc(typeof(NSSimpleCString)), true)
 	{
 		NSSimpleCString __this__ = this;
 
 		__this__.initWithFormat_locale_arguments(p0, p1, p2);
 	}
 
-	public NSSimpleCString( string p0, uint p1) : this()
+	public NSSimpleCString( string p0, uint p1) : this(Alloc(typeof(NSSimpleCString)), true)
 	{
 		NSSimpleCString __this__ = this;
 
 		__this__.initWithCString_length(p0, p1);
 	}
 
-	public NSSimpleCString( string p0) : this()
+	public NSSimpleCString( string p0) : this(Alloc(typeof(NSSimpleCString)), true)
 	{
 		NSSimpleCString __this__ = this;
 
 		__this__.initWithContentsOfFile(p0);
 	}
 
-	public NSSimpleCString( nint p0, uint p1, uint p2) : this()
+	public NSSimpleCString( nint p0, uint p1, uint p2) : this(Alloc(typeof(NSSimpleCString)), true)
 	{
 		NSSimpleCString __this__ = this;
 
@@ -59,19 +59,19 @@ public  partial class NSSimpleCString  : NSString {
 	/// The three-argument overloads differ by types only: this one takes characters, a length and a
 	/// free-when-done flag.
 	/// </summary>
-	public NSSimpleCString( string p0, uint p1, bool p2) : this()
+	public NSSimpleCString( string p0, uint p1, bool p2) : this(Alloc(typeof(NSSimpleCString)), true)
 	{
 		NSSimpleCString __this__ = this;
 
 		__this__.initWithCharactersNoCopy_length_freeWhenDone(p0, p1, p2);
 	}
 
-	public NSSimpleCString( Apple.Foundation.NSCoder p0) : this()
+	public NSSimpleCString( Apple.Foundation.NSCoder p0) : this(Alloc(typeof(NSSimpleCString)), true)
 	{
 		initWithCoder(p0);
 	}
 
-	public NSSimpleCString( Apple.Foundation.NSData p0, uint p1) : this()
+	public NSSimpleCString( Apple.Foundation.NSData p0, uint p1) : this(Alloc(typeof(NSSimpleCString)), true)
 	{
 		NSSimpleCString __this__ = this;
 
@@ -82,21 +82,21 @@ public  partial class NSSimpleCString  : NSString {
 	/// The bytes pointer is passed as-is together with length, encoding and free-when-done flag, so
 	/// the caller decides who owns that memory.
 	/// </summary>
-	public NSSimpleCString( nint p0, uint p1, uint p2, bool p3) : this()
+	public NSSimpleCString( nint p0, uint p1, uint p2, bool p3) : this(Alloc(typeof(NSSimpleCString)), true)
 	{
 		NSSimpleCString __this__ = this;
 
 		__this__.initWithBytesNoCopy_length_encoding_freeWhenDone(p0, p1, p2, p3);
 	}
 
-	public NSSimpleCString( string p0, nint p1) : this()
+	public NSSimpleCString( string p0, nint p1) : this(Alloc(typeof(NSSimpleCString)), true)
 	{
 		NSSimpleCString __this__ = this;
 
 		__this__.initWithFormat_arguments(p0, p1);
 	}
 
-	public NSSimpleCString( Apple.Foundation.NSURL p0) : this()
+	public NSSimpleCString( Apple.Foundation.NSURL p0) : this(Alloc(typeof(NSSimpleCString)), true)
 	{
 		NSSimpleCString __this__ = this;
 

@@ -62,18 +62,18 @@ namespace Apple.Foundation {
 		protected internal static extern nint NSValue_pointerValue0(nint THIS);
 
 		// Constructors
-		public NSValue(NSCoder p0) : this() {
-			// As with the bytes constructor, the init result is ignored and this wrapper stays the
-			// one in use.
+		public NSValue(NSCoder p0) : this(Alloc(typeof(NSValue)), true) {
+			// As with the bytes constructor, the wrapper keeps the object that init returns, which
+			// may be another than the one allocated.
 			initWithCoder(p0);
 		}
 
 		/// <summary>
-		/// The base constructor runs first, then the native init fills this wrapper; the object
-		/// returned by init is discarded, so Raw must already identify the instance being
-		/// initialised.
+		/// A native value is allocated, then the native init fills it; the wrapper keeps the object
+		/// returned by init, which for a value is another than the one allocated, or nil on
+		/// failure.
 		/// </summary>
-		public NSValue(nint p0,string p1) : this() {
+		public NSValue(nint p0,string p1) : this(Alloc(typeof(NSValue)), true) {
 			initWithBytes_objCType(p0,p1);
 		}
 
@@ -205,11 +205,11 @@ namespace Apple.Foundation {
 		}
 
 		public object initWithCoder(Apple.Foundation.NSCoder p0) {
-			return NS2Net(NSValue_initWithCoder1(Raw,Net2NS(p0)));
+			return Init(NSValue_initWithCoder1(Raw,Net2NS(p0)));
 		}
 
 		public object initWithBytes_objCType(nint p0,string p1) {
-			return NS2Net(NSValue_initWithBytes_objCType2(Raw,p0,p1));
+			return Init(NSValue_initWithBytes_objCType2(Raw,p0,p1));
 		}
 
 	}
