@@ -22,7 +22,7 @@ namespace Apple.Foundation {
 		[DllImport("FoundationGlue", CharSet = CharSet.Ansi)] protected internal static extern IntPtr NSNotification_initWithCoder1(IntPtr THIS, IntPtr p0);
 		protected internal NSNotification(IntPtr raw, bool release) : base(raw, release) {}
 		public NSNotification() {}
-		public NSNotification(NSCoder p0) : this() {
+		public NSNotification(NSCoder p0) : this(Alloc(typeof(NSNotification)), true) {
 			initWithCoder(p0);
 		}
 		/// <summary>
@@ -39,12 +39,12 @@ namespace Apple.Foundation {
 			return NSObject.NS2Net(NSNotification__notificationWithName_object2(NSNotification_classPtr, Net2NS(p0), Net2NS(p1)));
 			}
 		/// <summary>
-		/// Constructor ignores this return value, so any replacement object from the native
-		/// initialiser is lost there.
+		/// Keeps what the native initialiser returned, so a replacement object (or nil) takes the
+		/// place of the allocated one.
 		/// </summary>
 		public object initWithCoder(NSCoder p0) {
 			NSNotification a = this;
-			return NSObject.NS2Net(NSNotification_initWithCoder1(a.Raw, Net2NS(p0)));
+			return Init(NSNotification_initWithCoder1(a.Raw, Net2NS(p0)));
 			}
 		protected internal static IntPtr NSNotification_classPtr { get { if (_NSNotification_classPtr == IntPtr.Zero) { _NSNotification_classPtr = Class.Get("NSNotification"); } return _NSNotification_classPtr; }}
 		public static bool _Verbose { set {  SetNSNotificationVerbose(value); } get { return IsNSNotificationVerbose(); }}

@@ -57,10 +57,10 @@ namespace Apple.Foundation {
 		public NSNotificationQueue () {}
 
 		/// <summary>
-		/// Runs the parameterless constructor first so the object exists, then binds it to the
-		/// given notification center. The value returned by the initializer is discarded here.
+		/// Allocates the native queue, then binds it to the given notification center; the
+		/// wrapper keeps the object the initializer returns.
 		/// </summary>
-		public NSNotificationQueue (NSNotificationCenter p0) : this () {
+		public NSNotificationQueue (NSNotificationCenter p0) : this (Alloc (typeof (NSNotificationQueue)), true) {
 			var that = this;
 			that.initWithNotificationCenter (p0);
 		}
@@ -71,7 +71,7 @@ namespace Apple.Foundation {
 		
 		public object initWithNotificationCenter (NSNotificationCenter p0) {
 			var that = this;
-			return NSObject.NS2Net (NSNotificationQueue.NSNotificationQueue_initWithNotificationCenter1 (that.Raw, NSObject.Net2NS (p0)));
+			return Init (NSNotificationQueue.NSNotificationQueue_initWithNotificationCenter1 (that.Raw, NSObject.Net2NS (p0)));
 		}
 		
 		

@@ -40,10 +40,10 @@ protected internal NSTimer(nint raw, bool release):base(raw, release){
 public NSTimer() : base() {
 }
 /// <summary>
-/// Runs the parameterless base constructor first, then sends the init message so the native object
-/// is configured before the caller sees it.
+/// Allocates the native timer, then sends the init message so the native object is configured
+/// before the caller sees it; the wrapper keeps what init returns.
 /// </summary>
-public NSTimer(NSDate p0,double p1,object p2,string p3,object p4,bool p5): this() {
+public NSTimer(NSDate p0,double p1,object p2,string p3,object p4,bool p5): this(Alloc(typeof(NSTimer)), true) {
 NSTimer obj=this; 
 	obj.initWithFireDate_interval_target_selector_userInfo_repeats(p0,p1,p2,p3,p4,p5);
 }
@@ -79,9 +79,8 @@ set {NSTimer obj = this;
 /// </summary>
 public object initWithFireDate_interval_target_selector_userInfo_repeats(NSDate p0,double p1,object p2,string p3,object p4,bool p5) {
 NSTimer obj = this; 
-		// The value returned by init is converted and returned but never stored, so Raw is left as
-		// it was even if init returns another object.
-		return NS2Net(NSTimer_initWithFireDate_interval_target_selector_userInfo_repeats6(obj.Raw, Net2NS(p0), p1, Net2NS(p2), NSString.NSSelector(p3), Net2NS(p4), p5)) ; }
+		// The wrapper keeps the object init returns, so Raw follows a replacement (or nil).
+		return Init(NSTimer_initWithFireDate_interval_target_selector_userInfo_repeats6(obj.Raw, Net2NS(p0), p1, Net2NS(p2), NSString.NSSelector(p3), Net2NS(p4), p5)) ; }
 public bool isValid { get {
 NSTimer obj = this; 
 			return NSTimer_isValid0(obj.Raw) ; }}
