@@ -29,11 +29,10 @@ public  partial class NSConnection  : NSObject {
 	}
 
 	/// <summary>
-	/// The wrapper is built first by the parameterless constructor, then initialised natively; the
-	/// object returned by the native init call is discarded, so this wrapper keeps its own handle
-	/// even if init returns a different one or nil.
+	/// The native connection is allocated, then initialised; the wrapper keeps the object the
+	/// native init call returns, which may be another (existing) connection or nil.
 	/// </summary>
-	public NSConnection( Apple.Foundation.NSPort p0, Apple.Foundation.NSPort p1) : this()
+	public NSConnection( Apple.Foundation.NSPort p0, Apple.Foundation.NSPort p1) : this(Alloc(typeof(NSConnection)), true)
 	{
 		NSConnection __this__ = this;
 
@@ -252,7 +251,7 @@ extern protected internal static nint
 
 		object __retVal;
 
-		__retVal = NSObject.NS2Net(NSConnection_initWithReceivePort_sendPort2(__this__.Raw,  NSObject.Net2NS(
+		__retVal = __this__.Init(NSConnection_initWithReceivePort_sendPort2(__this__.Raw,  NSObject.Net2NS(
 			p0), NSObject.Net2NS(
 			p1)));
 		return __retVal;

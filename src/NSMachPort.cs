@@ -46,16 +46,16 @@ namespace Apple.Foundation {
 
 
         /// <summary>
-        /// The Mach port name is passed as a plain int; the object returned by init is discarded.
+        /// The Mach port name is passed as a plain int; the wrapper keeps the object init returns.
         /// </summary>
-        public NSMachPort(int p0) : this() {
+        public NSMachPort(int p0) : this(Alloc(typeof(NSMachPort)), true) {
             initWithMachPort (p0);
         }
 
 
 
 
-        public NSMachPort(NSCoder p0) : this() {
+        public NSMachPort(NSCoder p0) : this(Alloc(typeof(NSMachPort)), true) {
             initWithCoder (p0);
         }
 
@@ -78,7 +78,7 @@ namespace Apple.Foundation {
 
 
         public object initWithMachPort(int p0) {
-            return NSObject.NS2Net(NSMachPort_initWithMachPort1(Raw, p0));
+            return Init(NSMachPort_initWithMachPort1(Raw, p0));
         }
 
 

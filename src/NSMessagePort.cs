@@ -32,7 +32,7 @@ namespace Apple.Foundation {
         /// <summary>
         /// Decoding runs NSPort's initWithCoder through this object's Raw.
         /// </summary>
-        public NSMessagePort(NSCoder p0) : this() {
+        public NSMessagePort(NSCoder p0) : this(Alloc(typeof(NSMessagePort)), true) {
             initWithCoder (p0);
         }
 

@@ -75,10 +75,10 @@ namespace Apple.Foundation {
 
 
         /// <summary>
-        /// The pointer initWithCoder returns is discarded, so this wrapper keeps whatever Raw the
-        /// base constructor set up.
+        /// Allocates the native port and decodes it; the wrapper keeps the pointer initWithCoder
+        /// returns.
         /// </summary>
-        public NSPort(NSCoder p0) : this() {
+        public NSPort(NSCoder p0) : this(Alloc(typeof(NSPort)), true) {
             initWithCoder (p0);
         }
 
@@ -154,11 +154,11 @@ namespace Apple.Foundation {
 
 
         /// <summary>
-        /// Returns the object produced by native init, converted through NS2Net, which need not be
-        /// this wrapper.
+        /// Keeps the object produced by native init, which need not be the one allocated; returns
+        /// this, or null when init failed.
         /// </summary>
         public object initWithCoder(NSCoder p0) {
-            return NSObject.NS2Net(NSPort_initWithCoder1(Raw, NSObject.Net2NS(p0)));
+            return Init(NSPort_initWithCoder1(Raw, NSObject.Net2NS(p0)));
         }
 
 

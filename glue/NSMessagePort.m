@@ -1,0 +1,3 @@
+#import "Glue.h"
+
+GLUE_VERBOSE(NSMessagePort)
