@@ -1,5 +1,6 @@
 #import "Glue.h"
 
 GLUE_VERBOSE(NSInvocation)
-/* No single selector does this: the target's signature for p1, then the target and selector set. */
-id NSInvocation__invocationWithTarget_selector2(Class CLASS, id p0, SEL p1) { TRACE(NSInvocation); NSInvocation *i = [CLASS invocationWithMethodSignature: [p0 methodSignatureForSelector: p1]]; [i setTarget: p0]; [i setSelector: p1]; return i; }
+id NSInvocation__invocationWithMethodSignature1(Class CLASS, NSMethodSignature *p0) { TRACE(NSInvocation); return [CLASS invocationWithMethodSignature: p0]; }
+void NSInvocation_setTarget1(NSInvocation *THIS, id p0) { TRACE(NSInvocation); [THIS setTarget: p0]; }
+void NSInvocation_setSelector1(NSInvocation *THIS, SEL p0) { TRACE(NSInvocation); [THIS setSelector: p0]; }

@@ -26,7 +26,8 @@ static InvokeCallback invoke;
 }
 @end
 
-/* The forwarder class of a managed type: NSObject's methods but those named in p1 (space-separated). */
+/* The forwarder class of a managed type: NSObject's methods, in place of NSProxy's, but those named
+ * in p1 (space-separated) and the three above. */
 static Class ForwarderClass(const char *p0, const char *p1)
 {
   char name[256];
@@ -40,7 +41,8 @@ static Class ForwarderClass(const char *p0, const char *p1)
     SEL s = method_getName(ms[i]);
     const char *sn = sel_getName(s), *at = strstr(p1, sn);
     int managed = at && (at == p1 || at[-1] == ' ') && (at[strlen(sn)] == ' ' || at[strlen(sn)] == 0);
-    if (!managed && !class_getInstanceMethod([GlueForwarder class], s))
+    if (!managed && !sel_isEqual(s, @selector(respondsToSelector:))
+      && !sel_isEqual(s, @selector(methodSignatureForSelector:)) && !sel_isEqual(s, @selector(forwardInvocation:)))
       class_addMethod(c, s, method_getImplementation(ms[i]), method_getTypeEncoding(ms[i]));
   }
   free(ms);

@@ -7,7 +7,9 @@ namespace Apple.Foundation {
         protected internal static nint _NSInvocation_classPtr;
         [DllImport("FoundationGlue")] protected static extern bool IsNSInvocationVerbose();
         [DllImport("FoundationGlue")] protected static extern void SetNSInvocationVerbose(bool verbose);
-        [DllImport("FoundationGlue")] protected internal static extern nint NSInvocation__invocationWithTarget_selector2(nint CLASS, nint p0, nint p1);
+        [DllImport("FoundationGlue")] protected internal static extern nint NSInvocation__invocationWithMethodSignature1(nint CLASS, nint p0);
+        [DllImport("FoundationGlue")] protected internal static extern void NSInvocation_setTarget1(nint THIS, nint p0);
+        [DllImport("FoundationGlue")] protected internal static extern void NSInvocation_setSelector1(nint THIS, nint p0);
 
         protected internal NSInvocation(nint raw, bool release) : base(raw, release) { }
         public NSInvocation() { }
@@ -25,12 +27,15 @@ namespace Apple.Foundation {
             set { SetNSInvocationVerbose(value); }
         }
 
-        /// <summary>
-        /// An invocation that sends p1 (a selector name) to p0: made by invocationWithMethodSignature:
-        /// with the signature p0 gives for p1, then setTarget: and setSelector:.
-        /// </summary>
-        public static NSInvocation InvocationWithTarget_selector(object p0, string p1) {
-            return (NSInvocation)NS2Net(NSInvocation__invocationWithTarget_selector2(NSInvocation_classPtr, Net2NS(p0), NSString.NSSelector(p1)));
+        public static NSInvocation InvocationWithMethodSignature(NSMethodSignature p0) {
+            return (NSInvocation)NS2Net(NSInvocation__invocationWithMethodSignature1(NSInvocation_classPtr, Net2NS(p0)));
+        }
+        public void setTarget(object p0) {
+            NSInvocation_setTarget1(Raw, Net2NS(p0));
+        }
+        /// <summary>p0 is the selector's name.</summary>
+        public void setSelector(string p0) {
+            NSInvocation_setSelector1(Raw, NSString.NSSelector(p0));
         }
     }
 }

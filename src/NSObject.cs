@@ -16,12 +16,13 @@ namespace Apple.Foundation {
         [DllImport("FoundationGlue")] protected internal static extern nint NSObject_init0(nint THIS);
         [DllImport("FoundationGlue")] protected internal static extern nint NSObject_retain0(nint THIS);
         [DllImport("FoundationGlue")] protected internal static extern void NSObject_release0(nint THIS);
-        [DllImport("FoundationGlue")] static extern void NSObject_releaseInPool0(nint THIS);
         [DllImport("FoundationGlue")] protected internal static extern nint NSObject_class0(nint THIS);
         [DllImport("FoundationGlue")] protected internal static extern bool NSObject_isKindOfClass1(nint THIS, nint p0);
 
         nint raw;
         bool owns;
+        readonly int thread = Environment.CurrentManagedThreadId;
+        static readonly Dictionary<int, List<nint>> collected = new Dictionary<int, List<nint>>();
 
         /// <summary>The native object this wrapper stands for.</summary>
         public nint Raw { get { return raw; } }
@@ -32,6 +33,7 @@ namespace Apple.Foundation {
         /// NSObject has no native class: its native side is the object Net2NS forwards through.
         /// </summary>
         public NSObject() {
+            ReleaseCollected();
             Type t = GetType();
             if (t != typeof(NSObject) && NativeType(t) == typeof(NSObject)) {
                 raw = Forwarder(this);
@@ -44,14 +46,33 @@ namespace Apple.Foundation {
 
         /// <summary>Adopts raw; release says whether this wrapper owns a reference to give up.</summary>
         public NSObject(nint raw, bool release) {
+            ReleaseCollected();
             this.raw = raw;
             owns = release;
         }
 
+        /// <summary>
+        /// Objects such as notification queues and ports belong to the thread that made them, so the
+        /// reference of a collected wrapper is given up on its own thread, when that thread next
+        /// makes a wrapper (ReleaseCollected). A pool is only ever released by its owner.
+        /// </summary>
         ~NSObject() {
-            // A pool may only be released by its own thread, so a collected pool wrapper leaves it be.
             if (owns && raw != 0 && !(this is NSAutoreleasePool))
-                NSObject_releaseInPool0(raw);
+                lock (collected) {
+                    if (!collected.TryGetValue(thread, out List<nint> list))
+                        collected[thread] = list = new List<nint>();
+                    list.Add(raw);
+                }
+        }
+
+        /// <summary>Gives up the references of this thread's collected wrappers.</summary>
+        static void ReleaseCollected() {
+            List<nint> list;
+            lock (collected)
+                if (!collected.Remove(Environment.CurrentManagedThreadId, out list))
+                    return;
+            foreach (nint r in list)
+                NSObject_release0(r);
         }
 
         /// <summary>Gives up this wrapper's reference now; a released pool releases what it holds.</summary>

@@ -22,7 +22,7 @@ namespace Apple.Foundation.Tests {
     }
 
     /// <summary>A managed observer and timer target: counts the messages note: it is sent.</summary>
-    public class Recorder {
+    public class Recorder : NSObject {
         public int count;
         public object last;
         public void note(object p0) {
@@ -111,6 +111,13 @@ namespace Apple.Foundation.Tests {
             Assert.Equal(fired, target.count);
         }
 
+        static NSInvocation Invocation(NSObject p0, string p1) {
+            NSInvocation invocation = NSInvocation.InvocationWithMethodSignature(p0.methodSignatureForSelector(p1));
+            invocation.setTarget(p0);
+            invocation.setSelector(p1);
+            return invocation;
+        }
+
         [Fact]
         public void TimersFireWhenToldOrWhenTheirDateComes() {
             var target = new Recorder();
@@ -125,9 +132,9 @@ namespace Apple.Foundation.Tests {
             Assert.True(moved.fireDate.timeIntervalSinceReferenceDate < NSDate.DateWithTimeIntervalSinceNow(1).timeIntervalSinceReferenceDate);
             Assert.True(Until(() => target.count == 2));
 
-            NSTimer.ScheduledTimerWithTimeInterval_invocation_repeats(0.01, NSInvocation.InvocationWithTarget_selector(target, "note:"), false);
+            NSTimer.ScheduledTimerWithTimeInterval_invocation_repeats(0.01, Invocation(target, "note:"), false);
             Assert.True(Until(() => target.count == 3));
-            NSTimer.TimerWithTimeInterval_invocation_repeats(1000, NSInvocation.InvocationWithTarget_selector(target, "note:"), false).fire();
+            NSTimer.TimerWithTimeInterval_invocation_repeats(1000, Invocation(target, "note:"), false).fire();
             Assert.Equal(4, target.count);
 
             var made = new NSTimer(NSDate.DateWithTimeIntervalSinceNow(1000), 1000, target, "note:", "made", false);

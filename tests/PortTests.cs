@@ -106,7 +106,7 @@ namespace Apple.Foundation.Tests {
             Assert.Null(bootstrap.portForName(name));
         }
 
-        [Fact(Skip = "core: the forwarding object inherits GNUstep's empty -[NSObject handlePortMessage:], so a managed delegate is never called")]
+        [Fact]
         public void APortMessageReachesTheDelegate() {
             NSPort receiver = NSPort.Port;
             var listener = new PortListener();
