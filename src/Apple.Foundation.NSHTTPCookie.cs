@@ -66,17 +66,17 @@ namespace Apple.Foundation {
         
         /// <summary>
         /// Returns a pointer to the initialised object, which may differ from THIS;
-        /// initWithProperties hands it back through NS2Net.
+        /// initWithProperties keeps it in the wrapper.
         /// </summary>
         [System.Runtime.InteropServices.DllImport("FoundationGlue", CharSet = CharSet.Ansi)]
         protected internal static extern System.IntPtr NSHTTPCookie_initWithProperties1(IntPtr THIS, IntPtr p0);
         protected internal NSHTTPCookie(IntPtr raw, bool release) : base(raw, release) {}
         public NSHTTPCookie():base () {}
         /// <summary>
-        /// The value returned by initWithProperties is dropped here, so this wrapper keeps the
-        /// original Raw even if the native init returns another object.
+        /// The value returned by initWithProperties is kept here, so this wrapper holds what the
+        /// native init returns, or nothing when the properties are incomplete.
         /// </summary>
-        public NSHTTPCookie(Apple.Foundation.NSDictionary p0):this () {
+        public NSHTTPCookie(Apple.Foundation.NSDictionary p0):this (Alloc(typeof(NSHTTPCookie)), true) {
             var obj = this;
             obj.initWithProperties(p0);
         }
@@ -111,7 +111,7 @@ namespace Apple.Foundation {
         public object initWithProperties(Apple.Foundation.NSDictionary p0) {
             
             NSHTTPCookie __this = this;
-            return NSObject.NS2Net(Apple.Foundation.NSHTTPCookie.NSHTTPCookie_initWithProperties1(__this.Raw, NSObject.Net2NS(p0)));
+            return Init(Apple.Foundation.NSHTTPCookie.NSHTTPCookie_initWithProperties1(__this.Raw, NSObject.Net2NS(p0)));
             
         }
         

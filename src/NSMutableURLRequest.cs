@@ -45,15 +45,15 @@ namespace Apple.Foundation
         public NSMutableURLRequest()
         {
         }
-        public NSMutableURLRequest(NSURL p0) : this()
+        public NSMutableURLRequest(NSURL p0) : this(Alloc(typeof(NSMutableURLRequest)), true)
         {
             this.initWithURL( p0);
         }
-        public NSMutableURLRequest(NSURL p0, NSURLRequestCachePolicy p1, double p2) : this()
+        public NSMutableURLRequest(NSURL p0, NSURLRequestCachePolicy p1, double p2) : this(Alloc(typeof(NSMutableURLRequest)), true)
         {
             this.initWithURL_cachePolicy_timeoutInterval( p0, p1, p2);
         }
-        public NSMutableURLRequest(NSCoder p0) : this()
+        public NSMutableURLRequest(NSCoder p0) : this(Alloc(typeof(NSMutableURLRequest)), true)
         {
             this.initWithCoder( p0);
         }

@@ -62,30 +62,30 @@ protected internal NSURL(nint raw, bool release):base(raw, release){
 public NSURL() : base() {
 }
 /// <summary>
-/// Base constructor runs first; the init result is discarded, so Raw is not replaced by it.
+/// Allocates a native URL and sends it the init; the wrapper keeps the object init returns.
 /// </summary>
-public NSURL(NSCoder p0): this() {
+public NSURL(NSCoder p0): this(Alloc(typeof(NSURL)), true) {
 	initWithCoder(p0);
 }
 /// <summary>
 /// A single string is treated as a file path, not a URL string; use URLWithString or initWithString
 /// for URL text.
 /// </summary>
-public NSURL(string p0): this() {
+public NSURL(string p0): this(Alloc(typeof(NSURL)), true) {
 NSURL obj=this; 
 	obj.initFileURLWithPath(p0);
 }
 /// <summary>
 /// p0 is resolved against base URL p1.
 /// </summary>
-public NSURL(string p0,NSURL p1): this() {
+public NSURL(string p0,NSURL p1): this(Alloc(typeof(NSURL)), true) {
 NSURL obj=this; 
 	obj.initWithString_relativeToURL(p0,p1);
 }
 /// <summary>
 /// Arguments are scheme, host and path, in that order.
 /// </summary>
-public NSURL(string p0,string p1,string p2): this() {
+public NSURL(string p0,string p1,string p2): this(Alloc(typeof(NSURL)), true) {
 NSURL obj=this; 
 	obj.initWithScheme_host_path(p0,p1,p2);
 }
@@ -101,7 +101,7 @@ NSURL obj = this;
 		return NSURL_setResourceData1(obj.Raw, Net2NS(p0)) ; }
 public object initWithCoder(NSCoder p0) {
 NSURL obj = this; 
-		return NS2Net(NSURL_initWithCoder1(obj.Raw, Net2NS(p0))) ; }
+		return Init(NSURL_initWithCoder1(obj.Raw, Net2NS(p0))) ; }
 public string fragment { get {
 NSURL obj = this; 
 			return (string) NS2Net(NSURL_fragment0(obj.Raw)) ; }}
@@ -137,7 +137,7 @@ NSURL obj = this;
 			return (NSNumber) NS2Net(NSURL_port0(obj.Raw)) ; }}
 public object initFileURLWithPath(string p0) {
 NSURL obj = this; 
-		return NS2Net(NSURL_initFileURLWithPath1(obj.Raw, Net2NS(p0))) ; }
+		return Init(NSURL_initFileURLWithPath1(obj.Raw, Net2NS(p0))) ; }
 public NSURL baseURL { get {
 NSURL obj = this; 
 			return (NSURL) NS2Net(NSURL_baseURL0(obj.Raw)) ; }}
@@ -160,14 +160,14 @@ public string password { get {
 NSURL obj = this; 
 			return (string) NS2Net(NSURL_password0(obj.Raw)) ; }}
 /// <summary>
-/// The init result is returned but not stored, so it may differ from this wrapper.
+/// The wrapper keeps the init result, which may differ from the allocated object; returns this, or null.
 /// </summary>
 public object initWithString_relativeToURL(string p0,NSURL p1) {
 NSURL obj = this; 
-		return NS2Net(NSURL_initWithString_relativeToURL2(obj.Raw, Net2NS(p0), Net2NS(p1))) ; }
+		return Init(NSURL_initWithString_relativeToURL2(obj.Raw, Net2NS(p0), Net2NS(p1))) ; }
 public object initWithScheme_host_path(string p0,string p1,string p2) {
 NSURL obj = this; 
-		return NS2Net(NSURL_initWithScheme_host_path3(obj.Raw, Net2NS(p0), Net2NS(p1), Net2NS(p2))) ; }
+		return Init(NSURL_initWithScheme_host_path3(obj.Raw, Net2NS(p0), Net2NS(p1), Net2NS(p2))) ; }
 public string query { get {
 NSURL obj = this; 
 			return (string) NS2Net(NSURL_query0(obj.Raw)) ; }}
@@ -200,7 +200,7 @@ NSURL obj = this;
 			return (string) NS2Net(NSURL_parameterString0(obj.Raw)) ; }}
 public object initWithString(string p0) {
 NSURL obj = this; 
-		return NS2Net(NSURL_initWithString1(obj.Raw, Net2NS(p0))) ; }
+		return Init(NSURL_initWithString1(obj.Raw, Net2NS(p0))) ; }
 public bool isFileURL { get {
 NSURL obj = this; 
 			return NSURL_isFileURL0(obj.Raw) ; }}

@@ -61,11 +61,10 @@ namespace Apple.Foundation {
 		public NSURLCache() : base() { }
 
 		/// <summary>
-		/// The base constructor runs first, then init is sent to Raw; the object init returns is
-		/// discarded, so this instance keeps using Raw even if the native init hands back a
-		/// different object.
+		/// A native cache is allocated, then init is sent to Raw; the object init returns is
+		/// kept, so this instance uses it even if the native init hands back a different object.
 		/// </summary>
-		public NSURLCache(uint p0, uint p1, string p2) : this() {
+		public NSURLCache(uint p0, uint p1, string p2) : this(Alloc(typeof(NSURLCache)), true) {
 			initWithMemoryCapacity_diskCapacity_diskPath(p0, p1, p2);
 		}
 
@@ -74,11 +73,10 @@ namespace Apple.Foundation {
 		}
 
 		/// <summary>
-		/// Returns the converted result of init rather than this; callers that need the initialized
-		/// object should use the return value.
+		/// The wrapper keeps the result of init; returns this, or null when init failed.
 		/// </summary>
 		public object initWithMemoryCapacity_diskCapacity_diskPath(uint p0, uint p1, string p2) {
-			return NSObject.NS2Net(NSURLCache_initWithMemoryCapacity_diskCapacity_diskPath3(Raw, p0, p1, NSObject.Net2NS(p2)));
+			return Init(NSURLCache_initWithMemoryCapacity_diskCapacity_diskPath3(Raw, p0, p1, NSObject.Net2NS(p2)));
 		}
 
 		public void removeCachedResponseForRequest(NSURLRequest p0) {

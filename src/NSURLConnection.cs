@@ -37,10 +37,10 @@ namespace Apple.Foundation {
 		public NSURLConnection() : base() { }
 
 		/// <summary>
-		/// init is sent to Raw after the base constructor; its return value is dropped, so a
-		/// replacement object from the native side is not adopted.
+		/// init is sent to a newly allocated connection; the wrapper keeps the object it returns,
+		/// so a replacement object from the native side is adopted.
 		/// </summary>
-		public NSURLConnection(NSURLRequest p0, object p1) : this() {
+		public NSURLConnection(NSURLRequest p0, object p1) : this(Alloc(typeof(NSURLConnection)), true) {
 			initWithRequest_delegate(p0, p1);
 		}
 
@@ -66,7 +66,7 @@ namespace Apple.Foundation {
 		}
 
 		public object initWithRequest_delegate(NSURLRequest p0, object p1) {
-			return NSObject.NS2Net(NSURLConnection_initWithRequest_delegate2(Raw, NSObject.Net2NS(p0), NSObject.Net2NS(p1)));
+			return Init(NSURLConnection_initWithRequest_delegate2(Raw, NSObject.Net2NS(p0), NSObject.Net2NS(p1)));
 		}
 
 		public void cancel() {

@@ -39,9 +39,9 @@ namespace Apple.Foundation {
 		public NSURLCredential() : base() { }
 
 		/// <summary>
-		/// The object returned by init is ignored; this instance goes on using Raw.
+		/// Allocates a native credential and sends it the init; the wrapper keeps the object init returns.
 		/// </summary>
-		public NSURLCredential(string p0, string p1, NSURLCredentialPersistence p2) : this() {
+		public NSURLCredential(string p0, string p1, NSURLCredentialPersistence p2) : this(Alloc(typeof(NSURLCredential)), true) {
 			initWithUser_password_persistence(p0, p1, p2);
 		}
 
@@ -54,7 +54,7 @@ namespace Apple.Foundation {
 		}
 
 		public object initWithUser_password_persistence(string p0, string p1, NSURLCredentialPersistence p2) {
-			return NSObject.NS2Net(NSURLCredential_initWithUser_password_persistence3(Raw, NSObject.Net2NS(p0), NSObject.Net2NS(p1), p2));
+			return Init(NSURLCredential_initWithUser_password_persistence3(Raw, NSObject.Net2NS(p0), NSObject.Net2NS(p1), p2));
 		}
 
 		/// <summary>

@@ -34,14 +34,14 @@ namespace Apple.Foundation {
 		public NSURLDownload() : base() { }
 
 		/// <summary>
-		/// Base constructor first, then init on Raw; the returned object is dropped.
+		/// Allocates a native download and sends it the init; the wrapper keeps the object init returns.
 		/// </summary>
-		public NSURLDownload(NSURLRequest p0, object p1) : this() {
+		public NSURLDownload(NSURLRequest p0, object p1) : this(Alloc(typeof(NSURLDownload)), true) {
 			initWithRequest_delegate(p0, p1);
 		}
 
 		public object initWithRequest_delegate(NSURLRequest p0, object p1) {
-			return NSObject.NS2Net(NSURLDownload_initWithRequest_delegate2(Raw, NSObject.Net2NS(p0), NSObject.Net2NS(p1)));
+			return Init(NSURLDownload_initWithRequest_delegate2(Raw, NSObject.Net2NS(p0), NSObject.Net2NS(p1)));
 		}
 
 		/// <summary>

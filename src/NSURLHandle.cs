@@ -102,11 +102,10 @@ namespace Apple.Foundation
 		{ }
 
 		/// <summary>
-		/// Chains to the parameterless constructor first, then runs the native initializer on that
-		/// object; the object initWithURL_cached returns is discarded, so this wrapper keeps its
-		/// own Raw.
+		/// Allocates a native handle first, then runs the native initializer on that object; the
+		/// wrapper keeps the object initWithURL_cached returns.
 		/// </summary>
-		public NSURLHandle (NSURL p0, bool p1) : this ()
+		public NSURLHandle (NSURL p0, bool p1) : this (Alloc (typeof (NSURLHandle)), true)
 		{ initWithURL_cached (p0, p1); }
 		#endregion
 
@@ -170,13 +169,13 @@ namespace Apple.Foundation
 		}
 
 		/// <summary>
-		/// Returns the converted result of the native initializer, which may be a different object
-		/// from this wrapper; callers that need it must use the return value.
+		/// The wrapper keeps the result of the native initializer, which may be a different object
+		/// from the one allocated; returns this, or null when init failed.
 		/// </summary>
 		public object initWithURL_cached (NSURL p0, bool p1)
 		{
 			NSURLHandle a = this;
-			return NSObject.NS2Net (NSURLHandle_initWithURL_cached2 (a.Raw, NSObject.Net2NS (p0), p1));
+			return Init (NSURLHandle_initWithURL_cached2 (a.Raw, NSObject.Net2NS (p0), p1));
 		}
 
 		/// <summary>

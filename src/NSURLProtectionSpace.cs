@@ -66,10 +66,10 @@ namespace Apple.Foundation
 		{ }
 
 		/// <summary>
-		/// Chains to the parameterless constructor, then initializes with host, port, protocol,
-		/// realm and authentication method; the initializer's return value is discarded.
+		/// Allocates a native space, then initializes with host, port, protocol, realm and
+		/// authentication method; the wrapper keeps the initializer's return value.
 		/// </summary>
-		public NSURLProtectionSpace (string p0, int p1, string p2, string p3, string p4) : this ()
+		public NSURLProtectionSpace (string p0, int p1, string p2, string p3, string p4) : this (Alloc (typeof (NSURLProtectionSpace)), true)
 		{ initWithHost_port_protocol_realm_authenticationMethod (p0, p1, p2, p3, p4); }
 		#endregion
 
@@ -81,7 +81,7 @@ namespace Apple.Foundation
 		public object initWithHost_port_protocol_realm_authenticationMethod (string p0, int p1, string p2, string p3, string p4)
 		{
 			NSURLProtectionSpace a = this;
-			return NSObject.NS2Net (NSURLProtectionSpace_initWithHost_port_protocol_realm_authenticationMethod5 (a.Raw, NSObject.Net2NS (p0), p1, NSObject.Net2NS (p2), NSObject.Net2NS (p3), NSObject.Net2NS (p4)));
+			return Init (NSURLProtectionSpace_initWithHost_port_protocol_realm_authenticationMethod5 (a.Raw, NSObject.Net2NS (p0), p1, NSObject.Net2NS (p2), NSObject.Net2NS (p3), NSObject.Net2NS (p4)));
 		}
 
 		/// <summary>
@@ -92,7 +92,7 @@ namespace Apple.Foundation
 		public object initWithProxyHost_port_type_realm_authenticationMethod (string p0, int p1, string p2, string p3, string p4)
 		{
 			NSURLProtectionSpace a = this;
-			return NSObject.NS2Net (NSURLProtectionSpace_initWithProxyHost_port_type_realm_authenticationMethod5 (a.Raw, NSObject.Net2NS (p0), p1, NSObject.Net2NS (p2), NSObject.Net2NS (p3), NSObject.Net2NS (p4)));
+			return Init (NSURLProtectionSpace_initWithProxyHost_port_type_realm_authenticationMethod5 (a.Raw, NSObject.Net2NS (p0), p1, NSObject.Net2NS (p2), NSObject.Net2NS (p3), NSObject.Net2NS (p4)));
 		}
 		#endregion
 

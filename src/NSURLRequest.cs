@@ -54,24 +54,23 @@ namespace Apple.Foundation
         public NSURLRequest()
         {
         }
-        public NSURLRequest(NSURL p0) : this()
+        public NSURLRequest(NSURL p0) : this(Alloc(typeof(NSURLRequest)), true)
         {
-            // The parameterless constructor runs first, then the init call works on Raw; the
-            // object handed back by initWithURL is discarded, so this wrapper keeps whatever Raw
-            // it already had.
+            // A native request is allocated, then the init call works on Raw; the wrapper keeps
+            // the object handed back by initWithURL.
             this.initWithURL( p0);
         }
-        public NSURLRequest(NSURL p0, NSURLRequestCachePolicy p1, double p2) : this()
+        public NSURLRequest(NSURL p0, NSURLRequestCachePolicy p1, double p2) : this(Alloc(typeof(NSURLRequest)), true)
         {
             // Same pattern as the URL-only constructor; the cache policy and timeout in seconds go
             // straight through without checks, so a zero or negative timeout reaches native code
             // unchanged.
             this.initWithURL_cachePolicy_timeoutInterval( p0, p1, p2);
         }
-        public NSURLRequest(NSCoder p0) : this()
+        public NSURLRequest(NSCoder p0) : this(Alloc(typeof(NSURLRequest)), true)
         {
             // Rebuilds a request from an archive through the coder; the result of initWithCoder is
-            // dropped, as in the other constructors.
+            // kept, as in the other constructors.
             this.initWithCoder( p0);
         }
     
@@ -80,9 +79,9 @@ namespace Apple.Foundation
         //
         public Object initWithURL(NSURL p0)
         {
-            // The init result is converted back with NS2Net and returned as Object, so callers
-            // must cast it themselves if they need the initialised instance.
-            return NSObject.NS2Net(NSURLRequest_initWithURL1(Raw, NSObject.Net2NS(p0)));
+            // The wrapper keeps the init result and returns this as Object, or null when init
+            // failed.
+            return Init(NSURLRequest_initWithURL1(Raw, NSObject.Net2NS(p0)));
         }
 
         //
@@ -90,7 +89,7 @@ namespace Apple.Foundation
         //
         public Object initWithURL_cachePolicy_timeoutInterval(NSURL p0, NSURLRequestCachePolicy p1, double p2)
         {
-            return NSObject.NS2Net(NSURLRequest_initWithURL_cachePolicy_timeoutInterval3(Raw, NSObject.Net2NS(p0), p1, p2));
+            return Init(NSURLRequest_initWithURL_cachePolicy_timeoutInterval3(Raw, NSObject.Net2NS(p0), p1, p2));
         }
     
         //
@@ -108,7 +107,7 @@ namespace Apple.Foundation
         //
         public Object initWithCoder(NSCoder p0)
         {
-            return NSObject.NS2Net(NSURLRequest_initWithCoder1(Raw, NSObject.Net2NS(p0)));
+            return Init(NSURLRequest_initWithCoder1(Raw, NSObject.Net2NS(p0)));
         }
     
         //
