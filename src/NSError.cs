@@ -7,6 +7,8 @@ namespace Apple.Foundation {
         protected internal static nint _NSError_classPtr;
         [DllImport("FoundationGlue")] protected static extern bool IsNSErrorVerbose();
         [DllImport("FoundationGlue")] protected static extern void SetNSErrorVerbose(bool verbose);
+        [DllImport("FoundationGlue")] protected internal static extern nint NSError_domain0(nint THIS);
+        [DllImport("FoundationGlue")] protected internal static extern int NSError_code0(nint THIS);
 
         protected internal NSError(nint raw, bool release) : base(raw, release) { }
         public NSError() { }
@@ -22,6 +24,13 @@ namespace Apple.Foundation {
         public static bool _Verbose {
             get { return IsNSErrorVerbose(); }
             set { SetNSErrorVerbose(value); }
+        }
+
+        public string domain {
+            get { return (string)NS2Net(NSError_domain0(Raw)); }
+        }
+        public int code {
+            get { return NSError_code0(Raw); }
         }
     }
 }
