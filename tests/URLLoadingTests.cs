@@ -8,6 +8,7 @@ using System.Text;
 using System.Threading;
 using Apple.Foundation;
 using Xunit;
+using static Apple.Foundation.Tests.URLTests;
 
 namespace Apple.Foundation.Tests {
     /// <summary>
@@ -93,18 +94,17 @@ namespace Apple.Foundation.Tests {
     /// <summary>Records what a loading delegate or client was told, in order.</summary>
     public class Recorder {
         public readonly List<string> Calls = new List<string>();
-        public readonly MemoryStream Bytes = new MemoryStream();
+        public string Body = "";
         public NSURLResponse Response;
         public NSURLAuthenticationChallenge Challenge;
 
         void Add(string call) { Calls.Add(call); }
-        void Add(NSData data) { byte[] b = new byte[data.length]; data.getBytes_length(b, data.length); Bytes.Write(b); }
 
         public void URL_resourceDataDidBecomeAvailable(NSURL p0, NSData p1) { Add("data"); }
         public void URLResourceDidFinishLoading(NSURL p0) { Add("finish"); }
 
         public void connection_didReceiveResponse(NSURLConnection p0, NSURLResponse p1) { Add("response"); Response = p1; }
-        public void connection_didReceiveData(NSURLConnection p0, NSData p1) { Add("data"); Add(p1); }
+        public void connection_didReceiveData(NSURLConnection p0, NSData p1) { Add("data"); Body += Text(p1); }
         public void connectionDidFinishLoading(NSURLConnection p0) { Add("finish"); }
         public void connection_didReceiveAuthenticationChallenge(NSURLConnection p0, NSURLAuthenticationChallenge p1) {
             Add("challenge");
@@ -122,9 +122,6 @@ namespace Apple.Foundation.Tests {
         readonly TestServer server;
 
         public URLLoadingTests(TestServer p0) { server = p0; }
-
-        static NSData Data(string s) { return URLTests.Data(s); }
-        static string Text(NSData d) { return URLTests.Text(d); }
 
         /// <summary>Runs the current run loop until done() holds or 10 seconds passed.</summary>
         static bool RunUntil(Func<bool> done) {
@@ -243,13 +240,13 @@ namespace Apple.Foundation.Tests {
             Assert.True(RunUntil(() => first.Calls.Contains("finish")));
             Assert.Equal("response", first.Calls[0]);
             Assert.Equal(200, ((NSHTTPURLResponse)first.Response).statusCode);
-            Assert.Equal("hello world", Encoding.UTF8.GetString(first.Bytes.ToArray()));
+            Assert.Equal("hello world", first.Body);
 
             var second = new Recorder();
             var connection = new NSURLConnection(new NSURLRequest(server.Url("/nothing")), second);
             Assert.True(RunUntil(() => second.Calls.Contains("finish")));
             Assert.Equal(404, ((NSHTTPURLResponse)second.Response).statusCode);
-            Assert.Equal("no such page", Encoding.UTF8.GetString(second.Bytes.ToArray()));
+            Assert.Equal("no such page", second.Body);
             GC.KeepAlive(connection);
 
             var cancelled = new Recorder();
