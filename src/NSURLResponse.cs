@@ -9,7 +9,6 @@ namespace Apple.Foundation {
         [DllImport("FoundationGlue")] protected static extern void SetNSURLResponseVerbose(bool verbose);
         [DllImport("FoundationGlue")] protected internal static extern nint NSURLResponse_initWithURL_MIMEType_expectedContentLength_textEncodingName4(nint THIS, nint p0, nint p1, int p2, nint p3);
         [DllImport("FoundationGlue")] protected internal static extern nint NSURLResponse_MIMEType0(nint THIS);
-        [DllImport("FoundationGlue")] protected internal static extern long NSURLResponse_expectedContentLength0(nint THIS);
 
         protected internal NSURLResponse(nint raw, bool release) : base(raw, release) { }
         public NSURLResponse() { }
@@ -35,10 +34,6 @@ namespace Apple.Foundation {
         }
         public string mimeType {
             get { return (string)NS2Net(NSURLResponse_MIMEType0(Raw)); }
-        }
-        /// <summary>The length the response announced, -1 when unknown.</summary>
-        public long expectedContentLength {
-            get { return NSURLResponse_expectedContentLength0(Raw); }
         }
     }
 

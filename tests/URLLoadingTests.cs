@@ -230,7 +230,8 @@ namespace Apple.Foundation.Tests {
             listener.Stop();
             got = Send(new NSURLRequest((NSURL)NSURL.URLWithString("http://127.0.0.1:" + closed + "/")), out response, out error);
             Assert.Null(got);
-            Assert.NotNull(error);
+            Assert.Equal("NSPOSIXErrorDomain", error.domain);
+            Assert.Equal(111, error.code); // ECONNREFUSED
         }
 
         [Fact]
