@@ -92,7 +92,7 @@ namespace Apple.Foundation.Tests {
         }
     }
     /// <summary>Records what a loading delegate or client was told, in order.</summary>
-    public class Recorder {
+    public class LoadRecorder {
         public readonly List<string> Calls = new List<string>();
         public string Body = "";
         public NSURLResponse Response;
@@ -187,7 +187,7 @@ namespace Apple.Foundation.Tests {
 
         [Fact]
         public void ResourceLoadsInTheBackground() {
-            var client = new Recorder();
+            var client = new LoadRecorder();
             NSURL web = server.Url("/hello");
             web.loadResourceDataNotifyingClient_usingCache(client, false);
             Assert.True(RunUntil(() => client.Calls.Contains("finish")));
@@ -236,21 +236,21 @@ namespace Apple.Foundation.Tests {
 
         [Fact]
         public void RequestsLoadAsynchronously() {
-            var first = new Recorder();
+            var first = new LoadRecorder();
             NSURLConnection.ConnectionWithRequest_delegate(new NSURLRequest(server.Url("/hello")), first);
             Assert.True(RunUntil(() => first.Calls.Contains("finish")));
             Assert.Equal("response", first.Calls[0]);
             Assert.Equal(200, ((NSHTTPURLResponse)first.Response).statusCode);
             Assert.Equal("hello world", first.Body);
 
-            var second = new Recorder();
+            var second = new LoadRecorder();
             var connection = new NSURLConnection(new NSURLRequest(server.Url("/nothing")), second);
             Assert.True(RunUntil(() => second.Calls.Contains("finish")));
             Assert.Equal(404, ((NSHTTPURLResponse)second.Response).statusCode);
             Assert.Equal("no such page", second.Body);
             GC.KeepAlive(connection);
 
-            var cancelled = new Recorder();
+            var cancelled = new LoadRecorder();
             new NSURLConnection(new NSURLRequest(server.Url("/hello")), cancelled).cancel();
             for (int i = 0; i < 10; i++)
                 NSRunLoop.CurrentRunLoop.runUntilDate(NSDate.DateWithTimeIntervalSinceNow(0.05));
@@ -260,7 +260,7 @@ namespace Apple.Foundation.Tests {
         [Fact]
         public void DownloadsWriteTheirFile() {
             string path = Path.Combine(Path.GetTempPath(), "apft-download-" + Guid.NewGuid() + ".txt");
-            var recorder = new Recorder();
+            var recorder = new LoadRecorder();
             var download = new NSURLDownload(new NSURLRequest(server.Url("/hello")), recorder);
             download.setDestination_allowOverwrite(path, false);
             Assert.Equal(server.Url("/hello").absoluteString, download.request.urL.absoluteString);
@@ -284,7 +284,7 @@ namespace Apple.Foundation.Tests {
 
         [Fact]
         public void AuthenticationChallengeIsInspected() {
-            var recorder = new Recorder();
+            var recorder = new LoadRecorder();
             NSURLConnection.ConnectionWithRequest_delegate(new NSURLRequest(server.Url("/secret2")), recorder);
             Assert.True(RunUntil(() => recorder.Challenge != null));
             NSURLAuthenticationChallenge c = recorder.Challenge;
