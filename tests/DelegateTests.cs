@@ -69,38 +69,30 @@ namespace Apple.Foundation.Tests {
             public string name = "apft-" + Environment.ProcessId;
         }
 
-        static void RunUntil(Func<bool> done) {
-            DateTime deadline = DateTime.Now.AddSeconds(20);
-            while (!done() && DateTime.Now < deadline)
-                NSRunLoop.CurrentRunLoop.runUntilDate(NSDate.DateWithTimeIntervalSinceNow(0.05));
-        }
-
-        [Fact]
+[Fact]
         public void ServiceIsPublishedBrowsedAndResolved() {
             var watcher = new Watcher();
             var service = new NSNetService("local.", "_apft._tcp.", watcher.name, 4242);
             service.delegate_ = watcher;
             service.publish();
-            RunUntil(() => watcher.published);
-            Assert.True(watcher.published);
+            Assert.True(Until(() => watcher.published));
 
             var browser = new NSNetServiceBrowser();
             browser.delegate_ = watcher;
             browser.searchForServicesOfType_inDomain("_apft._tcp.", "local.");
-            RunUntil(() => watcher.found != null);
+            Assert.True(Until(() => watcher.found != null));
             Assert.StartsWith("_apft._tcp", watcher.found.type);
 
             watcher.found.delegate_ = watcher;
             watcher.found.resolve();
-            RunUntil(() => watcher.resolved != null);
+            Assert.True(Until(() => watcher.resolved != null));
             Assert.True(watcher.resolved.addresses.count > 0);
             var address = new byte[4];
             ((NSData)watcher.resolved.addresses.objectAtIndex(0)).getBytes_length(address, 4);
             Assert.Equal(4242, address[2] << 8 | address[3]);
             browser.stop();
             service.stop();
-            RunUntil(() => watcher.searchStopped);
-            Assert.True(watcher.searchStopped);
+            Assert.True(Until(() => watcher.searchStopped));
         }
     }
 }

@@ -96,11 +96,8 @@ namespace Apple.Foundation.Tests {
             center.addObserver_selector_name_object(observer, "readCompleted:", "NSFileHandleReadCompletionNotification", reader);
             reader.readInBackgroundAndNotify();
             writer.writeData(Data("ping"));
-            DateTime deadline = DateTime.Now.AddSeconds(5);
-            while (observer.data == null && DateTime.Now < deadline)
-                NSRunLoop.CurrentRunLoop.runUntilDate(NSDate.DateWithTimeIntervalSinceNow(0.05));
+            Assert.True(Until(() => observer.data != null));
             center.removeObserver(observer);
-            Assert.NotNull(observer.data);
             Assert.Equal("ping", Text(observer.data));
         }
 

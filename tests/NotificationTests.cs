@@ -4,23 +4,6 @@ using Xunit;
 
 namespace Apple.Foundation.Tests {
     /// <summary>Runs the current thread's run loop in short slices; every wait is bounded.</summary>
-    public abstract class BoundedLoopTest : FoundationTest {
-        /// <summary>Runs the loop until p0 holds or five seconds pass; gives p0's last answer.</summary>
-        protected static bool Until(Func<bool> p0) {
-            DateTime end = DateTime.UtcNow.AddSeconds(5);
-            while (!p0() && DateTime.UtcNow < end)
-                NSRunLoop.CurrentRunLoop.runUntilDate(NSDate.DateWithTimeIntervalSinceNow(0.05));
-            return p0();
-        }
-
-        /// <summary>Runs the loop for p0 seconds.</summary>
-        protected static void For(double p0) {
-            DateTime end = DateTime.UtcNow.AddSeconds(p0);
-            while (DateTime.UtcNow < end)
-                NSRunLoop.CurrentRunLoop.runUntilDate(NSDate.DateWithTimeIntervalSinceNow(0.05));
-        }
-    }
-
     /// <summary>A managed observer and timer target: counts the messages note: it is sent.</summary>
     public class Recorder : NSObject {
         public int count;
@@ -31,7 +14,7 @@ namespace Apple.Foundation.Tests {
         }
     }
 
-    public class NotificationTests : BoundedLoopTest {
+    public class NotificationTests : FoundationTest {
         [Fact]
         public void NotificationsAreBuiltAndPosted() {
             var info = NSDictionary.DictionaryWithObject_forKey("v", "k");

@@ -30,7 +30,7 @@ namespace Apple.Foundation.Tests {
         }
     }
 
-    public class PortTests : BoundedLoopTest {
+    public class PortTests : FoundationTest {
         static string Name(string p0) {
             return "apft-" + p0 + "-" + Guid.NewGuid().ToString("N");
         }

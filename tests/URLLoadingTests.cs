@@ -123,14 +123,6 @@ namespace Apple.Foundation.Tests {
 
         public URLLoadingTests(TestServer p0) { server = p0; }
 
-        /// <summary>Runs the current run loop until done() holds or 10 seconds passed.</summary>
-        static bool RunUntil(Func<bool> done) {
-            DateTime deadline = DateTime.UtcNow.AddSeconds(10);
-            while (!done() && DateTime.UtcNow < deadline)
-                NSRunLoop.CurrentRunLoop.runUntilDate(NSDate.DateWithTimeIntervalSinceNow(0.05));
-            return done();
-        }
-
         static NSData Send(NSURLRequest request, out NSURLResponse response, out NSError error) {
             nint slots = Marshal.AllocHGlobal(2 * IntPtr.Size);
             Marshal.WriteIntPtr(slots, 0);
@@ -190,14 +182,14 @@ namespace Apple.Foundation.Tests {
             var client = new LoadRecorder();
             NSURL web = server.Url("/hello");
             web.loadResourceDataNotifyingClient_usingCache(client, false);
-            Assert.True(RunUntil(() => client.Calls.Contains("finish")));
+            Assert.True(Until(() => client.Calls.Contains("finish")));
             Assert.Equal("data", client.Calls[0]);
             Assert.Equal("hello world", Text(web.resourceDataUsingCache(true)));
 
             NSURLHandle h = server.Url("/hello").urlHandleUsingCache(false);
             h.loadInBackground();
             Assert.Equal(NSURLHandleStatus.NSURLHandleLoadInProgress, h.status);
-            Assert.True(RunUntil(() => h.status == NSURLHandleStatus.NSURLHandleLoadSucceeded));
+            Assert.True(Until(() => h.status == NSURLHandleStatus.NSURLHandleLoadSucceeded));
             Assert.Equal("hello world", Text(h.resourceData));
         }
 
@@ -238,22 +230,21 @@ namespace Apple.Foundation.Tests {
         public void RequestsLoadAsynchronously() {
             var first = new LoadRecorder();
             NSURLConnection.ConnectionWithRequest_delegate(new NSURLRequest(server.Url("/hello")), first);
-            Assert.True(RunUntil(() => first.Calls.Contains("finish")));
+            Assert.True(Until(() => first.Calls.Contains("finish")));
             Assert.Equal("response", first.Calls[0]);
             Assert.Equal(200, ((NSHTTPURLResponse)first.Response).statusCode);
             Assert.Equal("hello world", first.Body);
 
             var second = new LoadRecorder();
             var connection = new NSURLConnection(new NSURLRequest(server.Url("/nothing")), second);
-            Assert.True(RunUntil(() => second.Calls.Contains("finish")));
+            Assert.True(Until(() => second.Calls.Contains("finish")));
             Assert.Equal(404, ((NSHTTPURLResponse)second.Response).statusCode);
             Assert.Equal("no such page", second.Body);
             GC.KeepAlive(connection);
 
             var cancelled = new LoadRecorder();
             new NSURLConnection(new NSURLRequest(server.Url("/hello")), cancelled).cancel();
-            for (int i = 0; i < 10; i++)
-                NSRunLoop.CurrentRunLoop.runUntilDate(NSDate.DateWithTimeIntervalSinceNow(0.05));
+            For(0.5);
             Assert.Empty(cancelled.Calls);
         }
 
@@ -264,7 +255,7 @@ namespace Apple.Foundation.Tests {
             var download = new NSURLDownload(new NSURLRequest(server.Url("/hello")), recorder);
             download.setDestination_allowOverwrite(path, false);
             Assert.Equal(server.Url("/hello").absoluteString, download.request.urL.absoluteString);
-            Assert.True(RunUntil(() => recorder.Calls.Contains("finish")));
+            Assert.True(Until(() => recorder.Calls.Contains("finish")));
             Assert.Equal(new[] { "begin", "created", "response", "finish" }, recorder.Calls);
             Assert.Equal("hello world", File.ReadAllText(path));
             File.Delete(path);
@@ -286,7 +277,7 @@ namespace Apple.Foundation.Tests {
         public void AuthenticationChallengeIsInspected() {
             var recorder = new LoadRecorder();
             NSURLConnection.ConnectionWithRequest_delegate(new NSURLRequest(server.Url("/secret2")), recorder);
-            Assert.True(RunUntil(() => recorder.Challenge != null));
+            Assert.True(Until(() => recorder.Challenge != null));
             NSURLAuthenticationChallenge c = recorder.Challenge;
             Assert.Equal("127.0.0.1", c.protectionSpace.host);
             Assert.Equal(server.Port, c.protectionSpace.port);
