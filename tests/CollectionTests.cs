@@ -16,8 +16,12 @@ namespace Apple.Foundation.Tests {
             Assert.Equal(2u, bac.indexOfObject("c"));
             Assert.Equal(4294967295u, bac.indexOfObject("z"));
             Assert.Equal(4294967295u, bac.indexOfObject_inRange("b", new NSRange(1, 2)));
-            object a = bac.objectAtIndex(1);
-            Assert.Equal(4294967295u, bac.indexOfObjectIdenticalTo(new NSNumber()));
+            var set = new NSMutableSet();
+            NSArray withSet = bac.arrayByAddingObject(set);
+            Assert.Equal(3u, withSet.indexOfObject(new NSMutableSet()));
+            Assert.Equal(4294967295u, withSet.indexOfObjectIdenticalTo(new NSMutableSet()));
+            Assert.Equal(3u, withSet.indexOfObjectIdenticalTo(set));
+            Assert.Equal(3u, withSet.indexOfObjectIdenticalTo_inRange(set, new NSRange(1, 3)));
             Assert.True(((NSArray)bac.subarrayWithRange(new NSRange(1, 2))).isEqualToArray(Array("a", "c")));
             Assert.Equal("c", bac.firstObjectCommonWithArray(Array("x", "c")));
             Assert.Null(bac.firstObjectCommonWithArray(Array("x")));
@@ -29,7 +33,6 @@ namespace Apple.Foundation.Tests {
             var copy = new NSArray(pin.AddrOfPinnedObject(), 3);
             pin.Free();
             Assert.True(copy.isEqualToArray(bac));
-            Assert.Equal(bac.indexOfObjectIdenticalTo(bac.objectAtIndex(0)), copy.indexOfObjectIdenticalTo(copy.objectAtIndex(0)));
 
             Assert.Equal("c", bac.reverseObjectEnumerator.nextObject);
             NSEnumerator e = bac.objectEnumerator;

@@ -9,7 +9,7 @@ namespace Apple.Foundation.Tests {
     /// <summary>
     /// Keeps GNUstep's defaults files out of the home folder: before the first Foundation call of
     /// the test run, GNUSTEP_CONFIG_FILE names a copy of the system configuration that moves the
-    /// user defaults into a temporary folder. The variable is set in the native environment, which
+    /// user defaults and library (HTTP cookies) into a temporary folder. The variable is set in the native environment, which
     /// GNUstep reads (Environment.SetEnvironmentVariable does not reach it).
     /// </summary>
     static class DefaultsFolder {
@@ -22,7 +22,7 @@ namespace Apple.Foundation.Tests {
             Directory.CreateDirectory(Path);
             string system = File.Exists("/etc/GNUstep/GNUstep.conf") ? File.ReadAllText("/etc/GNUstep/GNUstep.conf") : "";
             string config = System.IO.Path.Combine(Path, "GNUstep.conf");
-            File.WriteAllText(config, system + "\nGNUSTEP_USER_DEFAULTS_DIR=" + Path + "\n");
+            File.WriteAllText(config, system + "\nGNUSTEP_USER_DEFAULTS_DIR=" + Path + "\nGNUSTEP_USER_DIR_LIBRARY=" + Path + "\n");
             setenv("GNUSTEP_CONFIG_FILE", config, 1);
             AppDomain.CurrentDomain.ProcessExit += (s, e) => Directory.Delete(Path, true);
         }

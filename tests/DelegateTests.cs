@@ -32,13 +32,15 @@ namespace Apple.Foundation.Tests {
             elements.removeObserver_fromObjectsAtIndexes_forKeyPath(observer, indexes, "name");
             elements.setValue_forKey("Y", "name");
             Assert.Equal(2, observer.told);
+            // Native code sees only the methods the managed object has.
+            Assert.Equal(6u, observer.methodSignatureForSelector("observeValueForKeyPath:ofObject:change:context:").numberOfArguments);
+            Assert.Null(observer.methodSignatureForSelector("take:"));
         }
 
         /// <summary>A plain managed object: only the callbacks it has are called.</summary>
         class Taker {
             public List<object> taken = new List<object>();
             public void take(object p0) { taken.Add(p0); }
-            public void takeBoth_and(NSNumber p0, string p1) { taken.Add(p0); taken.Add(p1); }
         }
 
         [Fact]

@@ -80,9 +80,7 @@ namespace Apple.Foundation.Tests {
         public class ReadObserver {
             public NSData data;
             public void readCompleted(NSNotification p0) {
-                // userInfo through key-value coding: NSNotification's own glue is another issue's.
-                var info = (NSDictionary)((NSArray)((NSArray)NSArray.ArrayWithObject(p0)).valueForKey("userInfo")).objectAtIndex(0);
-                data = (NSData)info.objectForKey("NSFileHandleNotificationDataItem");
+                data = (NSData)p0.userInfo.objectForKey("NSFileHandleNotificationDataItem");
             }
         }
 

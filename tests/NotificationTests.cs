@@ -3,7 +3,6 @@ using Apple.Foundation;
 using Xunit;
 
 namespace Apple.Foundation.Tests {
-    /// <summary>Runs the current thread's run loop in short slices; every wait is bounded.</summary>
     /// <summary>A managed observer and timer target: counts the messages note: it is sent.</summary>
     public class Recorder : NSObject {
         public int count;

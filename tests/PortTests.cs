@@ -76,6 +76,8 @@ namespace Apple.Foundation.Tests {
             server.runInNewThread();
 
             NSConnection client = NSConnection.ConnectionWithRegisteredName_host(name, null);
+            client.requestTimeout = 10;
+            client.replyTimeout = 10;
             new RemoteArray(client.rootProxy).addObject("x");
             Assert.Equal("x", Assert.Single(root.added));
             Assert.NotEqual(Environment.CurrentManagedThreadId, root.thread);

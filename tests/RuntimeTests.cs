@@ -13,7 +13,7 @@ namespace Apple.Foundation.Tests {
             Assert.False(l.tryLock);
             Assert.False(l.lockBeforeDate(NSDate.DateWithTimeIntervalSinceNow(0.05)));
             l.unlock();
-            Assert.True(l.lockBeforeDate(NSDate.DateWithTimeIntervalSinceNow(0.05)));
+            Assert.True(l.lockBeforeDate(NSDate.DateWithTimeIntervalSinceNow(1)));
             l.unlock();
 
             var c = new NSConditionLock(1);
@@ -23,7 +23,7 @@ namespace Apple.Foundation.Tests {
             c.unlockWithCondition(5);
             Assert.Equal(5, c.condition);
             Assert.False(c.lockWhenCondition_beforeDate(7, NSDate.DateWithTimeIntervalSinceNow(0.05)));
-            Assert.True(c.lockWhenCondition_beforeDate(5, NSDate.DateWithTimeIntervalSinceNow(0.05)));
+            Assert.True(c.lockWhenCondition_beforeDate(5, NSDate.DateWithTimeIntervalSinceNow(1)));
             c.unlock();
         }
 

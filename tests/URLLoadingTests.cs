@@ -39,7 +39,13 @@ namespace Apple.Foundation.Tests {
             try {
                 while (true) {
                     TcpClient client = listener.AcceptTcpClient();
-                    ThreadPool.QueueUserWorkItem(_ => Answer(client));
+                    ThreadPool.QueueUserWorkItem(_ => {
+                        try {
+                            Answer(client);
+                        } catch (IOException) {
+                            // A client that went away (a cancelled load) gets no answer.
+                        }
+                    });
                 }
             } catch (SocketException) {
             } catch (ObjectDisposedException) {
@@ -64,8 +70,8 @@ namespace Apple.Foundation.Tests {
                     if (line.Contains(':'))
                         headers[line[..line.IndexOf(':')]] = line[(line.IndexOf(':') + 1)..].Trim();
                 byte[] body = new byte[headers.TryGetValue("Content-Length", out string n) ? int.Parse(n) : 0];
-                for (int read = 0; read < body.Length;)
-                    read += s.Read(body, read, body.Length - read);
+                for (int read = 0, got = 1; read < body.Length && got > 0; read += got)
+                    got = s.Read(body, read, body.Length - read);
 
                 int status = 200;
                 string text, extra = "";
