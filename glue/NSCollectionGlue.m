@@ -1,4 +1,5 @@
 #import "Glue.h"
+#import "Scripting.h"
 
 GLUE_VERBOSE(NSSet)
 GLUE_VERBOSE(NSMutableSet)

@@ -2,17 +2,12 @@
 
 GLUE_VERBOSE(NSNumber)
 id NSNumber__numberWithInt1(Class CLASS, int p0) { TRACE(NSNumber); return [CLASS numberWithInt: p0]; }
-id NSNumber__numberWithLongLong1(Class CLASS, long long p0) { TRACE(NSNumber); return [CLASS numberWithLongLong: p0]; }
 id NSNumber__numberWithDouble1(Class CLASS, double p0) { TRACE(NSNumber); return [CLASS numberWithDouble: p0]; }
 id NSNumber__numberWithBool1(Class CLASS, int p0) { TRACE(NSNumber); return [CLASS numberWithBool: p0]; }
 int NSNumber_intValue0(NSNumber *THIS) { TRACE(NSNumber); return [THIS intValue]; }
 long long NSNumber_longLongValue0(NSNumber *THIS) { TRACE(NSNumber); return [THIS longLongValue]; }
-unsigned long long NSNumber_unsignedLongLongValue0(NSNumber *THIS) { TRACE(NSNumber); return [THIS unsignedLongLongValue]; }
-float NSNumber_floatValue0(NSNumber *THIS) { TRACE(NSNumber); return [THIS floatValue]; }
 double NSNumber_doubleValue0(NSNumber *THIS) { TRACE(NSNumber); return [THIS doubleValue]; }
 int NSNumber_boolValue0(NSNumber *THIS) { TRACE(NSNumber); return [THIS boolValue] ? 1 : 0; }
-id NSNumber_stringValue0(NSNumber *THIS) { TRACE(NSNumber); return [THIS stringValue]; }
-int NSNumber_isEqualToNumber1(NSNumber *THIS, NSNumber *p0) { TRACE(NSNumber); return [THIS isEqualToNumber: p0] ? 1 : 0; }
 id NSNumber_initWithFloat1(NSNumber *THIS, float p0) { TRACE(NSNumber); return [THIS initWithFloat: p0]; }
 id NSNumber_initWithChar1(NSNumber *THIS, signed char p0) { TRACE(NSNumber); return [THIS initWithChar: p0]; }
 id NSNumber_initWithShort1(NSNumber *THIS, short p0) { TRACE(NSNumber); return [THIS initWithShort: p0]; }

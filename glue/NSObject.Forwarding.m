@@ -1,6 +1,6 @@
 #import "Glue.h"
 
-/* The native side of a managed object: a proxy whose class, made once per managed type, holds
+/* The native side of a managed object: an object whose class, made once per managed type, holds
  * NSObject's behaviour except the selectors the managed type answers; those arrive at
  * forwardInvocation: and go to the managed method through the binding's callbacks. */
 extern int NSObject_verbose;
@@ -11,7 +11,7 @@ static RespondsCallback responds;
 static TypesCallback types;
 static InvokeCallback invoke;
 
-@interface GlueForwarder : NSProxy { @public void *handle; } @end
+@interface GlueForwarder { Class isa; @public void *handle; } @end
 @implementation GlueForwarder
 - (BOOL) respondsToSelector: (SEL)s { return responds(handle, sel_getName(s)) || class_respondsToSelector(object_getClass(self), s); }
 - (NSMethodSignature *) methodSignatureForSelector: (SEL)s
@@ -22,26 +22,34 @@ static InvokeCallback invoke;
 - (void) forwardInvocation: (NSInvocation *)i
 {
   if (responds(handle, sel_getName([i selector]))) invoke(handle, sel_getName([i selector]), i);
-  else [super forwardInvocation: i];
+  else [(id)self doesNotRecognizeSelector: [i selector]];
 }
 @end
 
-/* The forwarder class of a managed type: NSObject's methods, in place of NSProxy's, but those named
- * in p1 (space-separated) and the three above. */
+/* Whether the space-separated list p0 names the selector p1. */
+static int Named(const char *p0, const char *p1)
+{
+  size_t n = strlen(p1);
+  const char *at;
+  for (at = strstr(p0, p1); at; at = strstr(at + 1, p1))
+    if ((at == p0 || at[-1] == ' ') && (at[n] == ' ' || at[n] == 0)) return 1;
+  return 0;
+}
+
+/* The forwarder class of a managed type (GlueForwarder is a root class): NSObject's instance
+ * methods but those named in p1 and the three above, which so reach forwardInvocation:. */
 static Class ForwarderClass(const char *p0, const char *p1)
 {
   char name[256];
   snprintf(name, sizeof name, "GlueForwarder_%s", p0);
   Class c = objc_lookUpClass(name);
   if (c) return c;
-  c = objc_allocateClassPair([GlueForwarder class], name, 0);
+  c = objc_allocateClassPair(objc_lookUpClass("GlueForwarder"), name, 0);
   unsigned n, i;
   Method *ms = class_copyMethodList([NSObject class], &n);
   for (i = 0; i < n; i++) {
     SEL s = method_getName(ms[i]);
-    const char *sn = sel_getName(s), *at = strstr(p1, sn);
-    int managed = at && (at == p1 || at[-1] == ' ') && (at[strlen(sn)] == ' ' || at[strlen(sn)] == 0);
-    if (!managed && !sel_isEqual(s, @selector(respondsToSelector:))
+    if (!Named(p1, sel_getName(s)) && !sel_isEqual(s, @selector(respondsToSelector:))
       && !sel_isEqual(s, @selector(methodSignatureForSelector:)) && !sel_isEqual(s, @selector(forwardInvocation:)))
       class_addMethod(c, s, method_getImplementation(ms[i]), method_getTypeEncoding(ms[i]));
   }
@@ -51,6 +59,6 @@ static Class ForwarderClass(const char *p0, const char *p1)
 }
 
 void NSObject__setForwarding3(RespondsCallback p0, TypesCallback p1, InvokeCallback p2) { TRACE(NSObject); responds = p0; types = p1; invoke = p2; }
-id NSObject__forwarderWithHandle_type_selectors3(void *p0, const char *p1, const char *p2) { TRACE(NSObject); GlueForwarder *f = [ForwarderClass(p1, p2) alloc]; f->handle = p0; return f; }
+id NSObject__forwarderWithHandle_type_selectors3(void *p0, const char *p1, const char *p2) { TRACE(NSObject); GlueForwarder *f = NSAllocateObject(ForwarderClass(p1, p2), 0, NSDefaultMallocZone()); f->handle = p0; return f; }
 void NSObject_getArgument_atIndex2(NSInvocation *THIS, void *p0, int p1) { TRACE(NSObject); [THIS getArgument: p0 atIndex: p1]; }
 void NSObject_setReturnValue1(NSInvocation *THIS, void *p0) { TRACE(NSObject); [THIS setReturnValue: p0]; }

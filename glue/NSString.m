@@ -2,7 +2,7 @@
 
 GLUE_VERBOSE(NSString)
 id NSString__stringWithCharacters_length2(Class CLASS, const unichar *p0, unsigned p1) { TRACE(NSString); return [CLASS stringWithCharacters: p0 length: p1]; }
-unsigned NSString_length0(NSString *THIS) { TRACE(NSString); return [THIS length]; }
+unsigned NSString_length0(NSString *THIS) { TRACE(NSString); return U32([THIS length]); }
 void NSString_getCharacters1(NSString *THIS, unichar *p0) { TRACE(NSString); [THIS getCharacters: p0]; }
 SEL NSString__NSSelectorFromString1(Class CLASS, const char *p0) { TRACE(NSString); return sel_registerName(p0); }
 id NSString_initWithFormat_locale_arguments3(NSString *THIS, NSString *p0, id p1, va_list p2) { TRACE(NSString); return [THIS initWithFormat: p0 locale: p1 arguments: p2]; }

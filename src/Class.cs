@@ -24,9 +24,6 @@ namespace Apple.Foundation {
             return Class__get1(p0);
         }
 
-        /// <summary>The class's name.</summary>
-        public string name { get { return Marshal.PtrToStringUTF8(Class_name0(Raw)); } }
-
         public override bool Equals(object p0) { return p0 is Class c && c.Raw == Raw; }
         public override int GetHashCode() { return Raw.GetHashCode(); }
 

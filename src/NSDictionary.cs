@@ -11,7 +11,6 @@ namespace Apple.Foundation {
         [DllImport("FoundationGlue")] protected internal static extern nint NSDictionary__dictionaryWithObject_forKey2(nint CLASS, nint p0, nint p1);
         [DllImport("FoundationGlue")] protected internal static extern nint NSDictionary_objectForKey1(nint THIS, nint p0);
         [DllImport("FoundationGlue")] protected internal static extern uint NSDictionary_count0(nint THIS);
-        [DllImport("FoundationGlue")] protected internal static extern nint NSDictionary_allKeys0(nint THIS);
         [DllImport("FoundationGlue")] protected internal static extern bool NSDictionary_isEqualToDictionary1(nint THIS, nint p0);
 
         protected internal NSDictionary(nint raw, bool release) : base(raw, release) { }
@@ -41,9 +40,6 @@ namespace Apple.Foundation {
         }
         public uint count {
             get { return NSDictionary_count0(Raw); }
-        }
-        public NSArray allKeys {
-            get { return (NSArray)NS2Net(NSDictionary_allKeys0(Raw)); }
         }
         public bool isEqualToDictionary(NSDictionary p0) {
             return NSDictionary_isEqualToDictionary1(Raw, Net2NS(p0));

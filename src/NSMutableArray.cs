@@ -8,7 +8,6 @@ namespace Apple.Foundation {
         [DllImport("FoundationGlue")] protected static extern bool IsNSMutableArrayVerbose();
         [DllImport("FoundationGlue")] protected static extern void SetNSMutableArrayVerbose(bool verbose);
         [DllImport("FoundationGlue")] protected internal static extern void NSMutableArray_addObject1(nint THIS, nint p0);
-        [DllImport("FoundationGlue")] protected internal static extern void NSMutableArray_removeObjectAtIndex1(nint THIS, uint p0);
 
         protected internal NSMutableArray(nint raw, bool release) : base(raw, release) { }
         public NSMutableArray() { }
@@ -28,9 +27,6 @@ namespace Apple.Foundation {
 
         public void addObject(object p0) {
             NSMutableArray_addObject1(Raw, Net2NS(p0));
-        }
-        public void removeObjectAtIndex(uint p0) {
-            NSMutableArray_removeObjectAtIndex1(Raw, p0);
         }
     }
 }

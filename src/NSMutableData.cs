@@ -7,7 +7,6 @@ namespace Apple.Foundation {
         protected internal static nint _NSMutableData_classPtr;
         [DllImport("FoundationGlue")] protected static extern bool IsNSMutableDataVerbose();
         [DllImport("FoundationGlue")] protected static extern void SetNSMutableDataVerbose(bool verbose);
-        [DllImport("FoundationGlue")] protected internal static extern void NSMutableData_appendData1(nint THIS, nint p0);
 
         protected internal NSMutableData(nint raw, bool release) : base(raw, release) { }
         public NSMutableData() { }
@@ -23,10 +22,6 @@ namespace Apple.Foundation {
         public static bool _Verbose {
             get { return IsNSMutableDataVerbose(); }
             set { SetNSMutableDataVerbose(value); }
-        }
-
-        public void appendData(NSData p0) {
-            NSMutableData_appendData1(Raw, Net2NS(p0));
         }
     }
 }

@@ -8,17 +8,12 @@ namespace Apple.Foundation {
         [DllImport("FoundationGlue")] protected static extern bool IsNSNumberVerbose();
         [DllImport("FoundationGlue")] protected static extern void SetNSNumberVerbose(bool verbose);
         [DllImport("FoundationGlue")] protected internal static extern nint NSNumber__numberWithInt1(nint CLASS, int p0);
-        [DllImport("FoundationGlue")] protected internal static extern nint NSNumber__numberWithLongLong1(nint CLASS, long p0);
         [DllImport("FoundationGlue")] protected internal static extern nint NSNumber__numberWithDouble1(nint CLASS, double p0);
         [DllImport("FoundationGlue")] protected internal static extern nint NSNumber__numberWithBool1(nint CLASS, bool p0);
         [DllImport("FoundationGlue")] protected internal static extern int NSNumber_intValue0(nint THIS);
         [DllImport("FoundationGlue")] protected internal static extern long NSNumber_longLongValue0(nint THIS);
-        [DllImport("FoundationGlue")] protected internal static extern ulong NSNumber_unsignedLongLongValue0(nint THIS);
-        [DllImport("FoundationGlue")] protected internal static extern float NSNumber_floatValue0(nint THIS);
         [DllImport("FoundationGlue")] protected internal static extern double NSNumber_doubleValue0(nint THIS);
         [DllImport("FoundationGlue")] protected internal static extern bool NSNumber_boolValue0(nint THIS);
-        [DllImport("FoundationGlue")] protected internal static extern nint NSNumber_stringValue0(nint THIS);
-        [DllImport("FoundationGlue")] protected internal static extern bool NSNumber_isEqualToNumber1(nint THIS, nint p0);
         [DllImport("FoundationGlue")] protected internal static extern nint NSNumber_initWithFloat1(nint THIS, float p0);
         [DllImport("FoundationGlue")] protected internal static extern nint NSNumber_initWithChar1(nint THIS, sbyte p0);
         [DllImport("FoundationGlue")] protected internal static extern nint NSNumber_initWithShort1(nint THIS, short p0);
@@ -50,9 +45,6 @@ namespace Apple.Foundation {
         public static NSNumber NumberWithInt(int p0) {
             return (NSNumber)NS2Net(NSNumber__numberWithInt1(NSNumber_classPtr, p0));
         }
-        public static NSNumber NumberWithLongLong(long p0) {
-            return (NSNumber)NS2Net(NSNumber__numberWithLongLong1(NSNumber_classPtr, p0));
-        }
         public static NSNumber NumberWithDouble(double p0) {
             return (NSNumber)NS2Net(NSNumber__numberWithDouble1(NSNumber_classPtr, p0));
         }
@@ -65,23 +57,11 @@ namespace Apple.Foundation {
         public long longLongValue {
             get { return NSNumber_longLongValue0(Raw); }
         }
-        public ulong unsignedLongLongValue {
-            get { return NSNumber_unsignedLongLongValue0(Raw); }
-        }
-        public float floatValue {
-            get { return NSNumber_floatValue0(Raw); }
-        }
         public double doubleValue {
             get { return NSNumber_doubleValue0(Raw); }
         }
         public bool boolValue {
             get { return NSNumber_boolValue0(Raw); }
-        }
-        public string stringValue {
-            get { return (string)NS2Net(NSNumber_stringValue0(Raw)); }
-        }
-        public bool isEqualToNumber(NSNumber p0) {
-            return NSNumber_isEqualToNumber1(Raw, Net2NS(p0));
         }
         public object initWithFloat(float p0) {
             return Init(NSNumber_initWithFloat1(Raw, p0));

@@ -32,7 +32,7 @@ namespace Apple.Foundation {
         public object initWithURL_MIMEType_expectedContentLength_textEncodingName(NSURL p0, string p1, int p2, string p3) {
             return Init(NSURLResponse_initWithURL_MIMEType_expectedContentLength_textEncodingName4(Raw, Net2NS(p0), Net2NS(p1), p2, Net2NS(p3)));
         }
-        public string mimeType {
+        public string MIMEType {
             get { return (string)NS2Net(NSURLResponse_MIMEType0(Raw)); }
         }
     }

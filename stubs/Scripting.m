@@ -38,7 +38,7 @@ static void Set(id o, NSString *k, id v) { if (v) [S(o) setObject: v forKey: k];
 static id Yes(void) { return [NSNumber numberWithBool: YES]; }
 
 /* The side table entry goes with its object; descriptions and commands are coded as their entry. */
-#define SIDE_TABLE - (void) dealloc { NSMapRemove(table, self); [super dealloc]; }
+#define SIDE_TABLE - (void) dealloc { if (table) NSMapRemove(table, self); [super dealloc]; }
 #define CODED_SIDE_TABLE SIDE_TABLE \
 - (id) initWithCoder: (NSCoder *)c { if ((self = [self init]) != nil) [S(self) setDictionary: [c decodeObjectForKey: @"state"]]; return self; } \
 - (void) encodeWithCoder: (NSCoder *)c { [c encodeObject: S(self) forKey: @"state"]; }

@@ -41,6 +41,7 @@ namespace Apple.Foundation.Tests {
         class Taker {
             public List<object> taken = new List<object>();
             public void take(object p0) { taken.Add(p0); }
+            public string description() { return "taker"; }
         }
 
         [Fact]
@@ -54,6 +55,8 @@ namespace Apple.Foundation.Tests {
             Assert.Equal(7, ((NSNumber)taker.taken[0]).intValue);
             takers.makeObjectsPerformSelector_withObject("take:", "s");
             Assert.Equal("s", taker.taken[3]);
+            // A method NSObject has too (description) is the managed object's.
+            Assert.Equal("taker,taker", takers.componentsJoinedByString(","));
         }
     }
 

@@ -206,7 +206,7 @@ namespace Apple.Foundation.Tests {
             NSData got = Send(new NSURLRequest(server.Url("/hello")), out NSURLResponse response, out NSError error);
             Assert.Equal("hello world", Text(got));
             Assert.Equal(200, ((NSHTTPURLResponse)response).statusCode);
-            Assert.Equal("text/plain", response.mimeType);
+            Assert.Equal("text/plain", response.MIMEType);
             Assert.Null(error);
 
             var post = new NSMutableURLRequest(server.Url("/echo"));

@@ -220,7 +220,7 @@ namespace Apple.Foundation.Tests {
             Assert.Equal(0u, cache.currentDiskUsage);
             NSCachedURLResponse found = cache.cachedResponseForRequest(new NSURLRequest((NSURL)NSURL.URLWithString("http://example.com/cached")));
             Assert.Equal("bytes", Text(found.data));
-            Assert.Equal("text/plain", found.response.mimeType);
+            Assert.Equal("text/plain", found.response.MIMEType);
             cache.removeCachedResponseForRequest(new NSURLRequest(url));
             Assert.Null(cache.cachedResponseForRequest(new NSURLRequest(url)));
             cache.storeCachedResponse_forRequest(stored, new NSURLRequest(url));
