@@ -288,6 +288,7 @@ namespace Apple.Foundation.Tests {
             string path = Path.Combine(Path.GetTempPath(), "apft-cstring-" + Guid.NewGuid() + ".txt");
             File.WriteAllText(path, "from a file");
             Assert.Equal("from a file", new NSSimpleCString(path).ToString());
+            Assert.Equal("from a file", new NSSimpleCString(new NSURL(path)).ToString());
             File.Delete(path);
             Assert.Equal(0, new NSSimpleCString(path).Raw);
 
