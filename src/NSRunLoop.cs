@@ -10,6 +10,7 @@ namespace Apple.Foundation {
         [DllImport("FoundationGlue")] protected internal static extern nint NSRunLoop__currentRunLoop0(nint CLASS);
         [DllImport("FoundationGlue")] protected internal static extern void NSRunLoop_runUntilDate1(nint THIS, nint p0);
         [DllImport("FoundationGlue")] protected internal static extern bool NSRunLoop_runMode_beforeDate2(nint THIS, nint p0, nint p1);
+        [DllImport("FoundationGlue")] protected internal static extern void NSRunLoop_addTimer_forMode2(nint THIS, nint p0, nint p1);
 
         protected internal NSRunLoop(nint raw, bool release) : base(raw, release) { }
         public NSRunLoop() { }
@@ -37,6 +38,10 @@ namespace Apple.Foundation {
         /// <summary>Runs the loop once in mode p0; false when no input source is set for it.</summary>
         public bool runMode_beforeDate(string p0, NSDate p1) {
             return NSRunLoop_runMode_beforeDate2(Raw, Net2NS(p0), Net2NS(p1));
+        }
+        /// <summary>Puts timer p0 on this loop in mode p1, where it fires while the loop runs.</summary>
+        public void addTimer_forMode(NSTimer p0, string p1) {
+            NSRunLoop_addTimer_forMode2(Raw, Net2NS(p0), Net2NS(p1));
         }
     }
 }

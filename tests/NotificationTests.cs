@@ -123,6 +123,11 @@ namespace Apple.Foundation.Tests {
             Assert.Equal("made", made.userInfo);
             made.fire();
             Assert.Equal(5, target.count);
+
+            var added = new NSTimer(NSDate.DateWithTimeIntervalSinceNow(0.02), 0.02, target, "note:", null, true);
+            NSRunLoop.CurrentRunLoop.addTimer_forMode(added, "NSDefaultRunLoopMode");
+            Assert.True(Until(() => target.count >= 7));
+            added.invalidate();
         }
     }
 }
