@@ -1,7 +1,5 @@
 using System;
 using System.Runtime.InteropServices;
-using Apple;
-using Apple.Foundation;
 namespace Apple.Foundation {
 	/// <summary>
 	/// Coder that writes a binary archive. Instances write into an NSMutableData; the static

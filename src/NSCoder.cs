@@ -1,7 +1,5 @@
 using System;
 using System.Runtime.InteropServices;
-using Apple;
-using Apple.Foundation;
 namespace Apple.Foundation {
 	/// <summary>
 	/// Managed view of a native coder object. Every member forwards to a glue entry point with Raw

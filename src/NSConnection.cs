@@ -5,7 +5,6 @@ using System.Runtime.InteropServices;
 // and represents the Objective-C class "NSConnection"
 //
 
-using System;
 namespace Apple.Foundation {
 public  partial class NSConnection  : NSObject {
 

@@ -5,7 +5,6 @@ using System.Runtime.InteropServices;
 // and represents the Objective-C class "NSConstantString"
 //
 
-using System;
 namespace Apple.Foundation {
 public  partial class NSConstantString  : NSSimpleCString {
 

@@ -5,7 +5,6 @@ using System.Runtime.InteropServices;
 // and represents the Objective-C class "NSCountCommand"
 //
 
-using System;
 namespace Apple.Foundation {
 public  partial class NSCountCommand  : NSScriptCommand {
 

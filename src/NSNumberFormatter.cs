@@ -1,5 +1,4 @@
 using System;
-using Apple.Foundation;
 
 //
 // This file describes the API that the generator will produce

@@ -1,6 +1,5 @@
 using System; 
 using System.Runtime.InteropServices; 
-using Apple.Foundation;
 namespace Apple.Foundation {
 /// <summary>
 /// Managed wrapper over a native NSTimer; every member forwards Raw to a FoundationGlue export and

@@ -1,6 +1,5 @@
 using System; 
 using System.Runtime.InteropServices; 
-using Apple.Foundation;
 namespace Apple.Foundation {
 /// <summary>
 /// Managed wrapper over a native NSURL; getters return whatever NS2Net yields, cast to the declared

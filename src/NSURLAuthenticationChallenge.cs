@@ -1,6 +1,5 @@
 using System; 
 using System.Runtime.InteropServices; 
-using Apple.Foundation;
 namespace Apple.Foundation {
 /// <summary>
 /// Read-only managed view of a native authentication challenge; it exposes no init and no setters.

@@ -1,9 +1,5 @@
 using System;
-using System.Runtime;
 using System.Runtime.InteropServices;
-
-using Apple.CoreGraphics;
-using Apple.Foundation;
 
 namespace Apple.Foundation
 {

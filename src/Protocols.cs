@@ -12,6 +12,3 @@ namespace Apple.Foundation {
     /// <summary>Marks a wrapper whose native class adopts NSURLHandleClient.</summary>
     public interface INSURLHandleClient { }
 }
-
-namespace Apple.CoreGraphics {
-}
