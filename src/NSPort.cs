@@ -104,7 +104,7 @@ namespace Apple.Foundation {
         /// Static, so it uses the class pointer rather than Raw; the result goes through NS2Net, so
         /// its managed type depends on that mapping.
         /// </summary>
-        public static new object AllocWithZone(NSZone p0) {
+        public static object AllocWithZone(NSZone p0) {
             return NSObject.NS2Net(NSPort__allocWithZone1(NSPort_classPtr, NSObject.Net2NS(p0)));
         }
 

@@ -13,7 +13,7 @@ public class NSTimer : NSObject {
 /// Cached class pointer; zero means not yet looked up.
 /// </summary>
 protected internal static nint _NSTimer_classPtr; 
-protected internal static new nint NSTimer_classPtr {
+protected internal static nint NSTimer_classPtr {
 get {
 			// Lazy lookup on first use; two threads racing here may both call Class.Get, which is
 			// harmless since both store the same result.

@@ -33,7 +33,7 @@ public class NSURL : NSObject, INSCoding, INSCopying, INSURLHandleClient {
 /// Cached class pointer; zero means not yet looked up.
 /// </summary>
 protected internal static nint _NSURL_classPtr; 
-protected internal static new nint NSURL_classPtr {
+protected internal static nint NSURL_classPtr {
 get {
 			// Lazy lookup on first use; repeated lookup under a race stores the same value.
 			if (_NSURL_classPtr == (nint)IntPtr.Zero) {

@@ -16,7 +16,7 @@ public class NSURLAuthenticationChallenge : NSObject {
 /// Cached class pointer; zero means not yet looked up.
 /// </summary>
 protected internal static nint _NSURLAuthenticationChallenge_classPtr; 
-protected internal static new nint NSURLAuthenticationChallenge_classPtr {
+protected internal static nint NSURLAuthenticationChallenge_classPtr {
 get {
 			// Lazy lookup on first use; a race only repeats the same lookup.
 			if (_NSURLAuthenticationChallenge_classPtr == (nint)IntPtr.Zero) {
