@@ -32,6 +32,6 @@ namespace Apple.Foundation {
 
 		//properties
 
-			public NSSaveOptions saveOptions {  get { NSCloseCommand a = this; return (NSSaveOptions) NSCloseCommand_saveOptions0(a.Raw); }}
+			public NSSaveOptions saveOptions {  get { NSCloseCommand a = this; return NSCloseCommand_saveOptions0(a.Raw); }}
 	}
 }

@@ -365,14 +365,14 @@ namespace Apple.Foundation {
 		}
 		/// <summary>
 		/// The getter casts the converted result to NSZone, so an object of any other type throws
-		/// InvalidCastException. The setter boxes the value to object before converting it.
+		/// InvalidCastException.
 		/// </summary>
 		public Apple.Foundation.NSZone objectZone {
 			get {
 				return (Apple.Foundation.NSZone)NS2Net(NSCoder_objectZone0 (Raw));
 			}
 			set {
-				NSCoder_setObjectZone1 (Raw, Net2NS((object)value));
+				NSCoder_setObjectZone1 (Raw, Net2NS(value));
 			}
 		}
 		/// <summary>

@@ -62,7 +62,7 @@ extern protected static void SetNSConnectionVerbose(bool verbose);
 		// Not locked, so two threads may both look up the class on first access; both store the
 		// same handle, so the race only costs a duplicate lookup.
 		get {
-			if (_NSConnection_classPtr == (nint) 0)
+			if (_NSConnection_classPtr == 0)
 			{
 				// The lookup runs at most once per nonzero result; if the class is not found and
 				// zero comes back, every later access repeats the lookup.

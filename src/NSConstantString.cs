@@ -123,7 +123,7 @@ extern protected static void SetNSConstantStringVerbose(bool verbose);
 		get {
 			// Unlocked lazy lookup; a zero result is never cached, so a missing class is looked up
 			// again on each access.
-			if (_NSConstantString_classPtr == (nint) 0)
+			if (_NSConstantString_classPtr == 0)
 			{
 				_NSConstantString_classPtr = Apple.Foundation.Class.Get ("NSConstantString");
 }

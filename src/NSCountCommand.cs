@@ -62,7 +62,7 @@ extern protected static void SetNSCountCommandVerbose(bool verbose);
 		get {
 			// Lookup is repeated while the cached handle is zero; there is no lock, so concurrent
 			// first reads may look it up twice.
-			if (_NSCountCommand_classPtr == (nint) 0)
+			if (_NSCountCommand_classPtr == 0)
 			{
 				_NSCountCommand_classPtr = Apple.Foundation.Class.Get ("NSCountCommand");
 }

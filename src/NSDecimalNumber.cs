@@ -139,7 +139,7 @@ public class NSDecimalNumber : NSNumber {
 	/// </summary>
 	public NSDecimalNumber (int p0) : this (Alloc (typeof (NSDecimalNumber)), true)
 	{
-		this.initWithLong ((int)p0);
+		this.initWithLong (p0);
 
 	}
 	
@@ -161,7 +161,7 @@ public class NSDecimalNumber : NSNumber {
 	/// </summary>
 	public NSDecimalNumber (uint p0) : this (Alloc (typeof (NSDecimalNumber)), true)
 	{
-		this.initWithUnsignedLong ((uint)p0);
+		this.initWithUnsignedLong (p0);
 
 	}
 	
@@ -320,7 +320,7 @@ public class NSDecimalNumber : NSNumber {
 	/// </summary>
 	protected internal static nint NSDecimalNumber_classPtr {
 		get {
-			if (Apple.Foundation.NSDecimalNumber._NSDecimalNumber_classPtr == (nint)IntPtr.Zero) {
+			if (Apple.Foundation.NSDecimalNumber._NSDecimalNumber_classPtr == IntPtr.Zero) {
 				Apple.Foundation.NSDecimalNumber._NSDecimalNumber_classPtr = Apple.Foundation.Class.Get ("NSDecimalNumber");
 			}
 			

@@ -92,7 +92,7 @@ public class NSDecimalNumberHandler : NSObject, Apple.Foundation.INSDecimalNumbe
 	/// </summary>
 	protected internal static nint NSDecimalNumberHandler_classPtr {
 		get {
-			if (Apple.Foundation.NSDecimalNumberHandler._NSDecimalNumberHandler_classPtr == (nint)IntPtr.Zero) {
+			if (Apple.Foundation.NSDecimalNumberHandler._NSDecimalNumberHandler_classPtr == IntPtr.Zero) {
 				Apple.Foundation.NSDecimalNumberHandler._NSDecimalNumberHandler_classPtr = Apple.Foundation.Class.Get ("NSDecimalNumberHandler");
 			}
 			

@@ -51,7 +51,7 @@ public class NSDeleteCommand : NSScriptCommand {
 	/// </summary>
 	protected internal static nint NSDeleteCommand_classPtr {
 		get {
-			if (Apple.Foundation.NSDeleteCommand._NSDeleteCommand_classPtr == (nint)IntPtr.Zero) {
+			if (Apple.Foundation.NSDeleteCommand._NSDeleteCommand_classPtr == IntPtr.Zero) {
 				Apple.Foundation.NSDeleteCommand._NSDeleteCommand_classPtr = Apple.Foundation.Class.Get ("NSDeleteCommand");
 			}
 			

@@ -60,7 +60,7 @@ public class NSDeserializer : NSObject {
 	/// </summary>
 	protected internal static nint NSDeserializer_classPtr {
 		get {
-			if (Apple.Foundation.NSDeserializer._NSDeserializer_classPtr == (nint)IntPtr.Zero) {
+			if (Apple.Foundation.NSDeserializer._NSDeserializer_classPtr == IntPtr.Zero) {
 				Apple.Foundation.NSDeserializer._NSDeserializer_classPtr = Apple.Foundation.Class.Get ("NSDeserializer");
 			}
 			

@@ -347,7 +347,7 @@ namespace Apple.Foundation {
 		/// </summary>
 		protected internal static IntPtr NSFileHandle_classPtr {
 			get {
-				if (_NSFileHandle_classPtr == (System.IntPtr)0) {
+				if (_NSFileHandle_classPtr == 0) {
 					_NSFileHandle_classPtr = Class.Get ("NSFileHandle");
 				}
 				return _NSFileHandle_classPtr;

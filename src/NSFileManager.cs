@@ -314,7 +314,7 @@ namespace Apple.Foundation {
             NSFileManager __this = this;
             // The result is read with PtrToStringAnsi rather than NS2Net because the native call
             // returns a C string, not an object; a zero pointer gives null.
-            return ((string)(System.Runtime.InteropServices.Marshal.PtrToStringAnsi(Apple.Foundation.NSFileManager.NSFileManager_fileSystemRepresentationWithPath1(__this.Raw, NSObject.Net2NS(p0)))));
+            return System.Runtime.InteropServices.Marshal.PtrToStringAnsi(Apple.Foundation.NSFileManager.NSFileManager_fileSystemRepresentationWithPath1(__this.Raw, NSObject.Net2NS(p0)));
             
         }
 

@@ -107,7 +107,7 @@ namespace Apple.Foundation
         }
         public System.Double decodeDoubleForKey(System.String p0)
         {
-            return (System.Double) (NSKeyedUnarchiver_decodeDoubleForKey1(this.Raw, Net2NS(p0)));
+            return NSKeyedUnarchiver_decodeDoubleForKey1(this.Raw, Net2NS(p0));
         }
         public void setClass_forClassName(Class p0, System.String p1)
         {
@@ -123,15 +123,15 @@ namespace Apple.Foundation
         }
         public object decodeObjectForKey(System.String p0)
         {
-            return (object) NS2Net(NSKeyedUnarchiver_decodeObjectForKey1(this.Raw, Net2NS(p0)));
+            return NS2Net(NSKeyedUnarchiver_decodeObjectForKey1(this.Raw, Net2NS(p0)));
         }
         public System.Int64 decodeInt64ForKey(System.String p0)
         {
-            return (System.Int64) (NSKeyedUnarchiver_decodeInt64ForKey1(this.Raw, Net2NS(p0)));
+            return NSKeyedUnarchiver_decodeInt64ForKey1(this.Raw, Net2NS(p0));
         }
         public System.Boolean decodeBoolForKey(System.String p0)
         {
-            return (System.Boolean) (NSKeyedUnarchiver_decodeBoolForKey1(this.Raw, Net2NS(p0)));
+            return NSKeyedUnarchiver_decodeBoolForKey1(this.Raw, Net2NS(p0));
         }
         public void finishDecoding()
         {
@@ -139,7 +139,7 @@ namespace Apple.Foundation
         }
         public System.Int32 decodeInt32ForKey(System.String p0)
         {
-            return (System.Int32) (NSKeyedUnarchiver_decodeInt32ForKey1(this.Raw, Net2NS(p0)));
+            return NSKeyedUnarchiver_decodeInt32ForKey1(this.Raw, Net2NS(p0));
         }
         /// <summary>
         /// Class-level lookup, the counterpart of SetClass_forClassName.
@@ -153,18 +153,18 @@ namespace Apple.Foundation
         /// </summary>
         public static object UnarchiveObjectWithData(NSData p0)
         {
-            return (object) NS2Net(NSKeyedUnarchiver__unarchiveObjectWithData1(NSKeyedUnarchiver_classPtr, Net2NS(p0)));
+            return NS2Net(NSKeyedUnarchiver__unarchiveObjectWithData1(NSKeyedUnarchiver_classPtr, Net2NS(p0)));
         }
         /// <summary>
         /// The wrapper keeps the result of the native init; returns this, or null when init failed.
         /// </summary>
         public object initForReadingWithData(NSData p0)
         {
-            return (object) Init(NSKeyedUnarchiver_initForReadingWithData1(this.Raw, Net2NS(p0)));
+            return Init(NSKeyedUnarchiver_initForReadingWithData1(this.Raw, Net2NS(p0)));
         }
         public static object UnarchiveObjectWithFile(System.String p0)
         {
-            return (object) NS2Net(NSKeyedUnarchiver__unarchiveObjectWithFile1(NSKeyedUnarchiver_classPtr, Net2NS(p0)));
+            return NS2Net(NSKeyedUnarchiver__unarchiveObjectWithFile1(NSKeyedUnarchiver_classPtr, Net2NS(p0)));
         }
         /// <summary>
         /// p1 is passed through as a raw pointer, not converted; the caller supplies the native
@@ -172,25 +172,25 @@ namespace Apple.Foundation
         /// </summary>
         public nint decodeBytesForKey_returnedLength(System.String p0, nint p1)
         {
-            return (nint) (NSKeyedUnarchiver_decodeBytesForKey_returnedLength2(this.Raw, Net2NS(p0), p1));
+            return NSKeyedUnarchiver_decodeBytesForKey_returnedLength2(this.Raw, Net2NS(p0), p1);
         }
         public System.Int32 decodeIntForKey(System.String p0)
         {
-            return (System.Int32) (NSKeyedUnarchiver_decodeIntForKey1(this.Raw, Net2NS(p0)));
+            return NSKeyedUnarchiver_decodeIntForKey1(this.Raw, Net2NS(p0));
         }
         public System.Boolean containsValueForKey(System.String p0)
         {
-            return (System.Boolean) (NSKeyedUnarchiver_containsValueForKey1(this.Raw, Net2NS(p0)));
+            return NSKeyedUnarchiver_containsValueForKey1(this.Raw, Net2NS(p0));
         }
         public float decodeFloatForKey(System.String p0)
         {
-            return (float) (NSKeyedUnarchiver_decodeFloatForKey1(this.Raw, Net2NS(p0)));
+            return NSKeyedUnarchiver_decodeFloatForKey1(this.Raw, Net2NS(p0));
         }
         /// <summary>
         /// Trailing underscore keeps the name clear of the C# keyword delegate.
         /// </summary>
         public object delegate_ {
-            get { return (object ) NS2Net(NSKeyedUnarchiver_delegate0(this.Raw)); }
+            get { return NS2Net(NSKeyedUnarchiver_delegate0(this.Raw)); }
             set { NSKeyedUnarchiver_setDelegate1(this.Raw, Net2NS(value)); }
         }
     }

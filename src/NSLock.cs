@@ -56,7 +56,7 @@ namespace Apple.Foundation
         /// </summary>
         public System.Boolean lockBeforeDate(NSDate p0)
         {
-            return (System.Boolean) (NSLock_lockBeforeDate1(this.Raw, Net2NS(p0)));
+            return NSLock_lockBeforeDate1(this.Raw, Net2NS(p0));
         }
         public void unlock()
         {
@@ -67,7 +67,7 @@ namespace Apple.Foundation
         /// twice or change its state.
         /// </summary>
         public bool tryLock {
-            get { return (System.Boolean) (NSLock_tryLock0(this.Raw)); }
+            get { return NSLock_tryLock0(this.Raw); }
         }
     }
 }

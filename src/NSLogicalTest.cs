@@ -74,15 +74,15 @@ namespace Apple.Foundation
         /// </summary>
         public object initAndTestWithTests(NSArray p0)
         {
-            return (object) Init(NSLogicalTest_initAndTestWithTests1(this.Raw, Net2NS(p0)));
+            return Init(NSLogicalTest_initAndTestWithTests1(this.Raw, Net2NS(p0)));
         }
         public object initOrTestWithTests(NSArray p0)
         {
-            return (object) Init(NSLogicalTest_initOrTestWithTests1(this.Raw, Net2NS(p0)));
+            return Init(NSLogicalTest_initOrTestWithTests1(this.Raw, Net2NS(p0)));
         }
         public object initNotTestWithTest(NSScriptWhoseTest p0)
         {
-            return (object) Init(NSLogicalTest_initNotTestWithTest1(this.Raw, Net2NS(p0)));
+            return Init(NSLogicalTest_initNotTestWithTest1(this.Raw, Net2NS(p0)));
         }
     }
 }

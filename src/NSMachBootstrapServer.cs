@@ -67,14 +67,14 @@ namespace Apple.Foundation
         /// </summary>
         public System.Boolean registerPort_name(NSPort p0, System.String p1)
         {
-            return (System.Boolean) (NSMachBootstrapServer_registerPort_name2(this.Raw, Net2NS(p0), Net2NS(p1)));
+            return NSMachBootstrapServer_registerPort_name2(this.Raw, Net2NS(p0), Net2NS(p1));
         }
         /// <summary>
         /// Typed as object, unlike SystemDefaultPortNameServer, so callers must cast the result
         /// themselves.
         /// </summary>
         public static object SharedInstance {
-            get { return (object ) NS2Net(NSMachBootstrapServer__sharedInstance0(NSMachBootstrapServer_classPtr)); }
+            get { return NS2Net(NSMachBootstrapServer__sharedInstance0(NSMachBootstrapServer_classPtr)); }
         }
     }
 }

@@ -109,7 +109,7 @@ namespace Apple.Foundation {
         /// </summary>
         protected internal static IntPtr NSMachPort_classPtr {
             get {
-                if (_NSMachPort_classPtr == (IntPtr)0) {
+                if (_NSMachPort_classPtr == 0) {
                     _NSMachPort_classPtr = Apple.Foundation.Class.Get ("NSMachPort");
                 }
                 return _NSMachPort_classPtr;

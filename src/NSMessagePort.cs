@@ -47,7 +47,7 @@ namespace Apple.Foundation {
         /// </summary>
         protected internal static IntPtr NSMessagePort_classPtr {
             get {
-                if (_NSMessagePort_classPtr == (IntPtr)0) {
+                if (_NSMessagePort_classPtr == 0) {
                     _NSMessagePort_classPtr = Apple.Foundation.Class.Get ("NSMessagePort");
                 }
                 return _NSMessagePort_classPtr;

@@ -66,7 +66,7 @@ namespace Apple.Foundation {
         /// </summary>
         protected internal static IntPtr NSMessagePortNameServer_classPtr {
             get {
-                if (_NSMessagePortNameServer_classPtr == (IntPtr)0) {
+                if (_NSMessagePortNameServer_classPtr == 0) {
                     _NSMessagePortNameServer_classPtr = Apple.Foundation.Class.Get ("NSMessagePortNameServer");
                 }
                 return _NSMessagePortNameServer_classPtr;

@@ -58,7 +58,7 @@ namespace Apple.Foundation {
         /// </summary>
         protected internal static IntPtr NSMethodSignature_classPtr {
             get {
-                if (_NSMethodSignature_classPtr == (IntPtr)0) {
+                if (_NSMethodSignature_classPtr == 0) {
                     _NSMethodSignature_classPtr = Apple.Foundation.Class.Get ("NSMethodSignature");
                 }
                 return _NSMethodSignature_classPtr;

@@ -69,7 +69,7 @@ namespace Apple.Foundation {
         /// </summary>
         protected internal static IntPtr NSMiddleSpecifier_classPtr {
             get {
-                if (_NSMiddleSpecifier_classPtr == (IntPtr)0) {
+                if (_NSMiddleSpecifier_classPtr == 0) {
                     _NSMiddleSpecifier_classPtr = Apple.Foundation.Class.Get ("NSMiddleSpecifier");
                 }
                 return _NSMiddleSpecifier_classPtr;

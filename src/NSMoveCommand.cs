@@ -57,7 +57,7 @@ namespace Apple.Foundation {
         /// </summary>
         protected internal static IntPtr NSMoveCommand_classPtr {
             get {
-                if (_NSMoveCommand_classPtr == (IntPtr)0) {
+                if (_NSMoveCommand_classPtr == 0) {
                     _NSMoveCommand_classPtr = Apple.Foundation.Class.Get ("NSMoveCommand");
                 }
                 return _NSMoveCommand_classPtr;

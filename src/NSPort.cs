@@ -196,7 +196,7 @@ namespace Apple.Foundation {
         /// </summary>
         protected internal static IntPtr NSPort_classPtr {
             get {
-                if (_NSPort_classPtr == (IntPtr)0) {
+                if (_NSPort_classPtr == 0) {
                     _NSPort_classPtr = Apple.Foundation.Class.Get ("NSPort");
                 }
                 return _NSPort_classPtr;

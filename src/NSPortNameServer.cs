@@ -60,7 +60,7 @@ namespace Apple.Foundation
         /// </summary>
         public System.Boolean registerPort_name(NSPort p0, System.String p1)
         {
-            return (System.Boolean) (NSPortNameServer_registerPort_name2(this.Raw, Net2NS(p0), Net2NS(p1)));
+            return NSPortNameServer_registerPort_name2(this.Raw, Net2NS(p0), Net2NS(p1));
         }
         public NSPort portForName(System.String p0)
         {
@@ -75,7 +75,7 @@ namespace Apple.Foundation
         }
         public System.Boolean removePortForName(System.String p0)
         {
-            return (System.Boolean) (NSPortNameServer_removePortForName1(this.Raw, Net2NS(p0)));
+            return NSPortNameServer_removePortForName1(this.Raw, Net2NS(p0));
         }
         /// <summary>
         /// Sent to the class handle; each read makes a native call and wraps the result again.

@@ -32,14 +32,14 @@ namespace Apple.Foundation {
             var t = this;
             // The result comes back through NS2Net as a plain object, so callers must cast it to
             // whatever type the target class maps to.
-            return NSObject.NS2Net (NSScriptCoercionHandler_coerceValue_toClass2 (t.Raw, NSObject.Net2NS ((object)p0), NSObject.Net2NS ((object)p1)));
+            return NSObject.NS2Net (NSScriptCoercionHandler_coerceValue_toClass2 (t.Raw, NSObject.Net2NS (p0), NSObject.Net2NS (p1)));
         }
         
         public void registerCoercer_selector_toConvertFromClass_toClass (object p0, string p1, Class p2, Class p3) {
             var t = this;
             // The selector is passed as a string and turned into a native selector by
             // NSString.NSSelector, so a misspelled name is only caught on the native side.
-            NSScriptCoercionHandler_registerCoercer_selector_toConvertFromClass_toClass4 (t.Raw, NSObject.Net2NS ((object)p0), NSString.NSSelector (p1), NSObject.Net2NS ((object)p2), NSObject.Net2NS ((object)p3));
+            NSScriptCoercionHandler_registerCoercer_selector_toConvertFromClass_toClass4 (t.Raw, NSObject.Net2NS (p0), NSString.NSSelector (p1), NSObject.Net2NS (p2), NSObject.Net2NS (p3));
         }
         
         protected internal static IntPtr NSScriptCoercionHandler_classPtr  {

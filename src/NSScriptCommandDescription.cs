@@ -76,36 +76,36 @@ namespace Apple.Foundation {
             var t = this;
             // The result is cast straight to NSScriptCommand, so a handle that NS2Net maps to
             // another type throws an InvalidCastException here.
-            return (NSScriptCommand)NSObject.NS2Net (NSScriptCommandDescription_createCommandInstanceWithZone1 (t.Raw, NSObject.Net2NS ((object)p0)));
+            return (NSScriptCommand)NSObject.NS2Net (NSScriptCommandDescription_createCommandInstanceWithZone1 (t.Raw, NSObject.Net2NS (p0)));
         }
         
         public bool isOptionalArgumentWithName (string p0) {
             var t = this;
-            return NSScriptCommandDescription_isOptionalArgumentWithName1 (t.Raw, NSObject.Net2NS ((object)p0));
+            return NSScriptCommandDescription_isOptionalArgumentWithName1 (t.Raw, NSObject.Net2NS (p0));
         }
         
         public object initWithCoder (NSCoder p0) {
             var t = this;
             // Calling this on an already initialised instance sends a second init to the same
             // native object; it is meant to be called only from the constructor above.
-            return Init(NSScriptCommandDescription_initWithCoder1 (t.Raw, NSObject.Net2NS ((object)p0)));
+            return Init(NSScriptCommandDescription_initWithCoder1 (t.Raw, NSObject.Net2NS (p0)));
         }
 
         public uint appleEventCodeForArgumentWithName (string p0) {
             var t = this;
             // Returns the raw 32-bit code as uint; no conversion to a string form is done here.
-            return NSScriptCommandDescription_appleEventCodeForArgumentWithName1 (t.Raw, NSObject.Net2NS ((object)p0));
+            return NSScriptCommandDescription_appleEventCodeForArgumentWithName1 (t.Raw, NSObject.Net2NS (p0));
         }
 
         public object initWithSuiteName_commandName_dictionary (string p0, string p1, NSDictionary p2) {
             var t = this;
             // Keeps whatever the native init yields; returns this, or null when the init gave nil.
-            return Init(NSScriptCommandDescription_initWithSuiteName_commandName_dictionary3 (t.Raw, NSObject.Net2NS ((object)p0), NSObject.Net2NS ((object)p1), NSObject.Net2NS ((object)p2)));
+            return Init(NSScriptCommandDescription_initWithSuiteName_commandName_dictionary3 (t.Raw, NSObject.Net2NS (p0), NSObject.Net2NS (p1), NSObject.Net2NS (p2)));
         }
         
         public string typeForArgumentWithName (string p0) {
             var t = this;
-            return (string)NSObject.NS2Net (NSScriptCommandDescription_typeForArgumentWithName1 (t.Raw, NSObject.Net2NS ((object)p0)));
+            return (string)NSObject.NS2Net (NSScriptCommandDescription_typeForArgumentWithName1 (t.Raw, NSObject.Net2NS (p0)));
         }
         
         /// <summary>

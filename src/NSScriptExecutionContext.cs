@@ -73,7 +73,7 @@ namespace Apple.Foundation {
                 // The value goes through Net2NS, so managed values are converted before native
                 // code holds them; a later get may return a different wrapper for the same native
                 // object.
-                NSScriptExecutionContext_setRangeContainerObject1 (t.Raw, NSObject.Net2NS ((object)value));
+                NSScriptExecutionContext_setRangeContainerObject1 (t.Raw, NSObject.Net2NS (value));
             }
         }
         public object topLevelObject {
@@ -83,7 +83,7 @@ namespace Apple.Foundation {
             }
             set {
                 var t = this;
-                NSScriptExecutionContext_setTopLevelObject1 (t.Raw, NSObject.Net2NS ((object)value));
+                NSScriptExecutionContext_setTopLevelObject1 (t.Raw, NSObject.Net2NS (value));
             }
         }
         /// <summary>
@@ -97,7 +97,7 @@ namespace Apple.Foundation {
             }
             set {
                 var t = this;
-                NSScriptExecutionContext_setObjectBeingTested1 (t.Raw, NSObject.Net2NS ((object)value));
+                NSScriptExecutionContext_setObjectBeingTested1 (t.Raw, NSObject.Net2NS (value));
             }
         }
         

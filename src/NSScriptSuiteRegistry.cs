@@ -70,12 +70,12 @@ namespace Apple.Foundation {
         /// </summary>
         public NSBundle bundleForSuite (string p0) {
             var t = this;
-            return (NSBundle)NSObject.NS2Net (NSScriptSuiteRegistry_bundleForSuite1 (t.Raw, NSObject.Net2NS ((object)p0)));
+            return (NSBundle)NSObject.NS2Net (NSScriptSuiteRegistry_bundleForSuite1 (t.Raw, NSObject.Net2NS (p0)));
         }
         
         public NSDictionary commandDescriptionsInSuite (string p0) {
             var t = this;
-            return (NSDictionary)NSObject.NS2Net (NSScriptSuiteRegistry_commandDescriptionsInSuite1 (t.Raw, NSObject.Net2NS ((object)p0)));
+            return (NSDictionary)NSObject.NS2Net (NSScriptSuiteRegistry_commandDescriptionsInSuite1 (t.Raw, NSObject.Net2NS (p0)));
         }
 
         /// <summary>
@@ -84,7 +84,7 @@ namespace Apple.Foundation {
         /// </summary>
         public void loadSuitesFromBundle (NSBundle p0) {
             var t = this;
-            NSScriptSuiteRegistry_loadSuitesFromBundle1 (t.Raw, NSObject.Net2NS ((object)p0));
+            NSScriptSuiteRegistry_loadSuitesFromBundle1 (t.Raw, NSObject.Net2NS (p0));
         }
 
         /// <summary>
@@ -107,12 +107,12 @@ namespace Apple.Foundation {
         /// </summary>
         public NSData aeteResource (string p0) {
             var t = this;
-            return (NSData)NSObject.NS2Net (NSScriptSuiteRegistry_aeteResource1 (t.Raw, NSObject.Net2NS ((object)p0)));
+            return (NSData)NSObject.NS2Net (NSScriptSuiteRegistry_aeteResource1 (t.Raw, NSObject.Net2NS (p0)));
         }
 
         public void registerCommandDescription (NSScriptCommandDescription p0) {
             var t = this;
-            NSScriptSuiteRegistry_registerCommandDescription1 (t.Raw, NSObject.Net2NS ((object)p0));
+            NSScriptSuiteRegistry_registerCommandDescription1 (t.Raw, NSObject.Net2NS (p0));
         }
         
         /// <summary>
@@ -121,22 +121,22 @@ namespace Apple.Foundation {
         /// </summary>
         public void loadSuiteWithDictionary_fromBundle (NSDictionary p0, NSBundle p1) {
             var t = this;
-            NSScriptSuiteRegistry_loadSuiteWithDictionary_fromBundle2 (t.Raw, NSObject.Net2NS ((object)p0), NSObject.Net2NS ((object)p1));
+            NSScriptSuiteRegistry_loadSuiteWithDictionary_fromBundle2 (t.Raw, NSObject.Net2NS (p0), NSObject.Net2NS (p1));
         }
 
         public NSDictionary classDescriptionsInSuite (string p0) {
             var t = this;
-            return (NSDictionary)NSObject.NS2Net (NSScriptSuiteRegistry_classDescriptionsInSuite1 (t.Raw, NSObject.Net2NS ((object)p0)));
+            return (NSDictionary)NSObject.NS2Net (NSScriptSuiteRegistry_classDescriptionsInSuite1 (t.Raw, NSObject.Net2NS (p0)));
         }
         
         public uint appleEventCodeForSuite (string p0) {
             var t = this;
-            return NSScriptSuiteRegistry_appleEventCodeForSuite1 (t.Raw, NSObject.Net2NS ((object)p0));
+            return NSScriptSuiteRegistry_appleEventCodeForSuite1 (t.Raw, NSObject.Net2NS (p0));
         }
         
         public void registerClassDescription (NSScriptClassDescription p0) {
             var t = this;
-            NSScriptSuiteRegistry_registerClassDescription1 (t.Raw, NSObject.Net2NS ((object)p0));
+            NSScriptSuiteRegistry_registerClassDescription1 (t.Raw, NSObject.Net2NS (p0));
         }
         
         /// <summary>
@@ -182,7 +182,7 @@ namespace Apple.Foundation {
             set {
                 // The value is converted by Net2NS before being handed over; a null value is
                 // passed on as whatever Net2NS yields for null.
-                NSScriptSuiteRegistry__setSharedScriptSuiteRegistry1 (NSScriptSuiteRegistry_classPtr, NSObject.Net2NS ((object)value));
+                NSScriptSuiteRegistry__setSharedScriptSuiteRegistry1 (NSScriptSuiteRegistry_classPtr, NSObject.Net2NS (value));
             }
         }
     }

@@ -60,11 +60,11 @@ namespace Apple.Foundation
         /// Each read calls into native code and evaluates the test again.
         /// </summary>
         public bool isTrue {
-            get { return (System.Boolean) (NSScriptWhoseTest_isTrue0(this.Raw)); }
+            get { return NSScriptWhoseTest_isTrue0(this.Raw); }
         }
         public object initWithCoder(NSCoder p0)
         {
-            return (object) Init(NSScriptWhoseTest_initWithCoder1(this.Raw, Net2NS(p0)));
+            return Init(NSScriptWhoseTest_initWithCoder1(this.Raw, Net2NS(p0)));
         }
     }
 }

@@ -30,7 +30,7 @@ namespace Apple.Foundation {
         /// should be empty if only this list is wanted.
         /// </summary>
         public static void SerializePropertyList_intoData (object p0, NSMutableData p1) {
-            NSSerializer__serializePropertyList_intoData2 (NSSerializer_classPtr, NSObject.Net2NS ((object)p0), NSObject.Net2NS ((object)p1));
+            NSSerializer__serializePropertyList_intoData2 (NSSerializer_classPtr, NSObject.Net2NS (p0), NSObject.Net2NS (p1));
         }
 
         /// <summary>
@@ -38,7 +38,7 @@ namespace Apple.Foundation {
         /// converts to their native forms.
         /// </summary>
         public static NSData SerializePropertyList (object p0) {
-            return (NSData)NSObject.NS2Net (NSSerializer__serializePropertyList1 (NSSerializer_classPtr, NSObject.Net2NS ((object)p0)));
+            return (NSData)NSObject.NS2Net (NSSerializer__serializePropertyList1 (NSSerializer_classPtr, NSObject.Net2NS (p0)));
         }
         
         /// <summary>

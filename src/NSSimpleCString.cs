@@ -126,7 +126,7 @@ extern protected static void SetNSSimpleCStringVerbose(bool verbose);
 		get {
 			// Lazily filled on first read without locking; concurrent first reads may each look up
 			// the class, storing the same handle.
-			if (_NSSimpleCString_classPtr == (nint) 0)
+			if (_NSSimpleCString_classPtr == 0)
 			{
 				_NSSimpleCString_classPtr = Apple.Foundation.Class.Get ("NSSimpleCString");
 }

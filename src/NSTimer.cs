@@ -17,7 +17,7 @@ protected internal static nint NSTimer_classPtr {
 get {
 			// Lazy lookup on first use; two threads racing here may both call Class.Get, which is
 			// harmless since both store the same result.
-			if (_NSTimer_classPtr == (nint)IntPtr.Zero) {
+			if (_NSTimer_classPtr == IntPtr.Zero) {
 					_NSTimer_classPtr = Class.Get("NSTimer");
 			}
 			return _NSTimer_classPtr;

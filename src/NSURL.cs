@@ -36,7 +36,7 @@ protected internal static nint _NSURL_classPtr;
 protected internal static nint NSURL_classPtr {
 get {
 			// Lazy lookup on first use; repeated lookup under a race stores the same value.
-			if (_NSURL_classPtr == (nint)IntPtr.Zero) {
+			if (_NSURL_classPtr == IntPtr.Zero) {
 					_NSURL_classPtr = Class.Get("NSURL");
 			}
 			return _NSURL_classPtr;

@@ -19,7 +19,7 @@ protected internal static nint _NSURLAuthenticationChallenge_classPtr;
 protected internal static nint NSURLAuthenticationChallenge_classPtr {
 get {
 			// Lazy lookup on first use; a race only repeats the same lookup.
-			if (_NSURLAuthenticationChallenge_classPtr == (nint)IntPtr.Zero) {
+			if (_NSURLAuthenticationChallenge_classPtr == IntPtr.Zero) {
 					_NSURLAuthenticationChallenge_classPtr = Class.Get("NSURLAuthenticationChallenge");
 			}
 			return _NSURLAuthenticationChallenge_classPtr;

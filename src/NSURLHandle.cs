@@ -229,7 +229,7 @@ namespace Apple.Foundation
 		{
 			get
 			{
-				if (_NSURLHandle_classPtr == (nint)System.IntPtr.Zero)
+				if (_NSURLHandle_classPtr == System.IntPtr.Zero)
 				{
 					_NSURLHandle_classPtr = Class.Get ("NSURLHandle");
 				}

@@ -103,7 +103,7 @@ namespace Apple.Foundation
 		{
 			get
 			{
-				if (_NSURLProtectionSpace_classPtr == (nint)System.IntPtr.Zero)
+				if (_NSURLProtectionSpace_classPtr == System.IntPtr.Zero)
 				{
 					_NSURLProtectionSpace_classPtr = Class.Get ("NSURLProtectionSpace");
 				}

@@ -145,7 +145,7 @@ namespace Apple.Foundation
 		{
 			get
 			{
-				if (_NSURLProtocol_classPtr == (nint)System.IntPtr.Zero)
+				if (_NSURLProtocol_classPtr == System.IntPtr.Zero)
 				{
 					_NSURLProtocol_classPtr = Class.Get ("NSURLProtocol");
 				}

@@ -81,7 +81,7 @@ namespace Apple.Foundation {
 		protected internal static nint NSValue_classPtr { get {
 				// The class handle is looked up once and cached; zero means not yet resolved, so a
 				// lookup that yields zero is simply repeated on the next access.
-				if(_NSValue_classPtr == (nint)IntPtr.Zero) {
+				if(_NSValue_classPtr == IntPtr.Zero) {
 					_NSValue_classPtr = Class.Get("NSValue");
 				}
 				return _NSValue_classPtr;
