@@ -65,8 +65,7 @@ namespace Apple.Foundation {
         /// </summary>
         public static NSScriptCoercionHandler SharedCoercionHandler  {
             get {
-                var h = NSScriptCoercionHandler__sharedCoercionHandler0 (NSScriptCoercionHandler_classPtr);
-                return (NSScriptCoercionHandler)NSObject.NS2Net (h);
+                return (NSScriptCoercionHandler)NSObject.NS2Net (NSScriptCoercionHandler__sharedCoercionHandler0 (NSScriptCoercionHandler_classPtr));
             }
         }
     }

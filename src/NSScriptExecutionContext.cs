@@ -107,8 +107,7 @@ namespace Apple.Foundation {
         /// </summary>
         public static NSScriptExecutionContext SharedScriptExecutionContext  {
             get {
-                var h = NSScriptExecutionContext__sharedScriptExecutionContext0 (NSScriptExecutionContext_classPtr);
-                return (NSScriptExecutionContext)NSObject.NS2Net (h);
+                return (NSScriptExecutionContext)NSObject.NS2Net (NSScriptExecutionContext__sharedScriptExecutionContext0 (NSScriptExecutionContext_classPtr));
             }
         }
     }

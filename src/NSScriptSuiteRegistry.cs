@@ -176,8 +176,7 @@ namespace Apple.Foundation {
         /// </summary>
         public static NSScriptSuiteRegistry SharedScriptSuiteRegistry  {
             get {
-                var h = NSScriptSuiteRegistry__sharedScriptSuiteRegistry0 (NSScriptSuiteRegistry_classPtr);
-                return (NSScriptSuiteRegistry)NSObject.NS2Net (h);
+                return (NSScriptSuiteRegistry)NSObject.NS2Net (NSScriptSuiteRegistry__sharedScriptSuiteRegistry0 (NSScriptSuiteRegistry_classPtr));
             }
             set {
                 // The value is converted by Net2NS before being handed over; a null value is
