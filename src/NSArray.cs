@@ -71,8 +71,8 @@ namespace Apple.Foundation {
         protected internal NSArray(nint raw, bool release)
             : base(raw, release) { }
         /// <summary>
-        /// Creates a wrapper with no native array yet; the constructors below call it first, then
-        /// run an init method on the result.
+        /// Allocates a native array and sends it init, as [[NSArray alloc] init] does; the wrapper
+        /// keeps what init returns.
         /// </summary>
         public NSArray() { }
         /// <summary>

@@ -224,5 +224,5 @@ namespace Apple.Foundation
 				return (string)NS2Net(NSAttributedString_string0(THIS.Raw));
 			}
 		}
-	} // class apple::NSAttributedString
+	} // class NSAttributedString
 } // namespace Apple.Foundation

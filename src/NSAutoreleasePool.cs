@@ -174,5 +174,5 @@ namespace Apple.Foundation
 				NSAutoreleasePool__setPoolCountHighWaterMark1(NSAutoreleasePool_classPtr, value);
 			}
 		}
-	} // class apple::NSAutoreleasePool
+	} // class NSAutoreleasePool
 } // namespace Apple.Foundation

@@ -75,7 +75,7 @@ extern protected static void SetNSConnectionVerbose(bool verbose);
 extern protected internal static nint
 	NSConnection__rootProxyForConnectionWithRegisteredName_host2( nint CLASS, nint p0, nint p1 );
 /// <summary>
-	/// Native signature: + (NSDistantObject*)_rootProxyForConnectionWithRegisteredName:(NSString*)name host:(NSString*)host
+	/// Native signature: + (NSDistantObject*)rootProxyForConnectionWithRegisteredName:(NSString*)name host:(NSString*)host
 	/// </summary>
 	public static  NSDistantObject RootProxyForConnectionWithRegisteredName_host( string p0, string p1)
 	{
@@ -120,7 +120,7 @@ extern protected internal static void
 extern protected internal static nint
 	NSConnection__rootProxyForConnectionWithRegisteredName_host_usingNameServer3( nint CLASS, nint p0, nint p1, nint p2 );
 /// <summary>
-	/// Native signature: + (NSDistantObject*)_rootProxyForConnectionWithRegisteredName:(NSString*)name host:(NSString*)host usingNameServer:(NSPortNameServer*)server
+	/// Native signature: + (NSDistantObject*)rootProxyForConnectionWithRegisteredName:(NSString*)name host:(NSString*)host usingNameServer:(NSPortNameServer*)server
 	/// </summary>
 	public static  NSDistantObject RootProxyForConnectionWithRegisteredName_host_usingNameServer( string p0, string p1, Apple.Foundation.NSPortNameServer p2)
 	{
@@ -174,7 +174,7 @@ extern protected internal static nint
 extern protected internal static nint
 	NSConnection__currentConversation0( nint CLASS );
 	/// <summary>
-	/// Native signature: @property (readonly, retain) class id _currentConversation
+	/// Native signature: + (id)currentConversation
 	/// </summary>
 	public static object CurrentConversation {
 		get {
@@ -225,7 +225,7 @@ extern protected internal static void
 extern protected internal static nint
 	NSConnection__defaultConnection0( nint CLASS );
 /// <summary>
-	/// Native signature: @property (readonly, retain) NSConnection* _defaultConnection
+	/// Native signature: + (NSConnection*)defaultConnection
 	/// </summary>
 	public static Apple.Foundation.NSConnection DefaultConnection {
 		get {

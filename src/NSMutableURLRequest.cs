@@ -75,7 +75,7 @@ namespace Apple.Foundation
         }
     
         //
-        // Properities
+        // Properties
         //
         protected internal static IntPtr NSMutableURLRequest_classPtr {
             get {

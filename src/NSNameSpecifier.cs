@@ -61,7 +61,7 @@ namespace Apple.Foundation
         }
     
         //
-        // Properities
+        // Properties
         //
         protected internal static IntPtr NSNameSpecifier_classPtr {
             get {

@@ -110,7 +110,7 @@ namespace Apple.Foundation
         }
     
         //
-        // Properities
+        // Properties
         //
         protected internal static IntPtr NSNetService_classPtr {
             get {

@@ -1,9 +1,5 @@
 using System;
 
-//
-// This file describes the API that the generator will produce
-//
-
 namespace Apple.Foundation {
 	/// <summary>
 	/// Managed wrapper over a native NSNetServiceBrowser instance. Every member forwards to a
@@ -72,8 +68,8 @@ namespace Apple.Foundation {
 			: base (raw, release) {}
 
 		/// <summary>
-		/// Allocates nothing itself. Whatever sets Raw happens in the base class, and init below is
-		/// the explicit native initializer call.
+		/// Allocates nothing itself: the base class allocates the native browser and sends it init,
+		/// so init below need not be read.
 		/// </summary>
 		public NSNetServiceBrowser () {}
 		#endregion

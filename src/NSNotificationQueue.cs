@@ -1,9 +1,5 @@
 using System;
 
-//
-// This file describes the API that the generator will produce
-//
-
 namespace Apple.Foundation {
 	/// <summary>
 	/// Managed wrapper over a native NSNotificationQueue. Calls go through FoundationGlue with Raw

@@ -1,9 +1,5 @@
 using System;
 
-//
-// This file describes the API that the generator will produce
-//
-
 namespace Apple.Foundation {
 	/// <summary>
 	/// Wraps the native NSNull placeholder. Null below returns that placeholder, which stands in

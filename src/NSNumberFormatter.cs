@@ -1,9 +1,5 @@
 using System;
 
-//
-// This file describes the API that the generator will produce
-//
-
 namespace Apple.Foundation {
 	/// <summary>
 	/// Wraps a native NSNumberFormatter that derives from NSFormatter. Every property getter and

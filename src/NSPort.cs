@@ -65,8 +65,8 @@ namespace Apple.Foundation {
         protected internal NSPort(IntPtr raw, bool release) : base(raw, release) { }
 			
         /// <summary>
-        /// Parameterless constructor leaves the native side to the base class; the overloads below
-        /// call an init method on top of it.
+        /// Parameterless constructor leaves the native side to the base class, which allocates and
+        /// initialises the port; the overload below sends its init method to a port of its own.
         /// </summary>
         public NSPort() {
         }

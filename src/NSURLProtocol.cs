@@ -63,7 +63,7 @@ namespace Apple.Foundation
 		#region public constructors
 		/// <summary>
 		/// There is no public initializing constructor, so instances either come from native code
-		/// or start uninitialized here.
+		/// or are made here with plain init.
 		/// </summary>
 		public NSURLProtocol ()
 		{ }

@@ -131,7 +131,7 @@ namespace Apple.Foundation
         }
     
         //
-        // Properities
+        // Properties
         //
         protected internal static IntPtr NSURLRequest_classPtr {
             get {

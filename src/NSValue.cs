@@ -77,7 +77,7 @@ namespace Apple.Foundation {
 			initWithBytes_objCType(p0,p1);
 		}
 
-		// Static accesors
+		// Static accessors
 		protected internal static nint NSValue_classPtr { get {
 				// The class handle is looked up once and cached; zero means not yet resolved, so a
 				// lookup that yields zero is simply repeated on the next access.
